@@ -222,10 +222,8 @@ namespace Nephlometer_OEM
 
             int.TryParse(Get_Properties_from_cfg(inputfilename, "Vout_bottom_value"), out temp);
             this.textBox5.Text = temp.ToString();
-            // Both Vout_bottom_value and Vout_top_value are written to textBox5. After this line
-            // the box holds only the top value.
             int.TryParse(Get_Properties_from_cfg(inputfilename, "Vout_top_value"), out temp);
-            this.textBox5.Text = temp.ToString();
+            this.textBox2.Text = temp.ToString();
          
             int.TryParse(Get_Properties_from_cfg(inputfilename, "Vout_NTU_ROW_DATA_Multiplier"), out temp);
             this.textBox11.Text = temp.ToString();

@@ -9,6 +9,49 @@ namespace Nephlometer_OEM
 {
     public partial class OEM_Calibration : Form
     {
+        public OEM_Calibration()
+        {
+            InitializeComponent();
+        }
+
+        // Fix-window state: the range being fixed, the range shown last (its list is kept when
+        // the same range is reopened), its top fix point and how many grid rows it rewrites.
+        string current_fix_running_range = "";
+        string prvious_range = "";
+        int max_fix_callpoint;
+        int comp_table_size;
+        int low_ntu_range_table_max;
+        int mid_ntu_range_table_max;
+        int high_ntu_range_table_max;
+        // Fix points kept per range as "solution>measured", with room for more points than the
+        // largest grid (52 rows) can use.
+        string[] listbox_list_low = new string[100];
+        string[] listbox_list_mid = new string[100];
+        string[] listbox_list_high = new string[100];
+        int listbox_list_low_count;
+        int listbox_list_mid_count;
+        int listbox_list_high_count;
+        // Running graph history: add_to_running_graph reads index i + 1 up to 99.
+        float[] graph_data1 = new float[101];
+        float[] graph_data2 = new float[101];
+        float[] graph_data3 = new float[101];
+        float[] graph_data4 = new float[101];
+        float[] graph_data5 = new float[101];
+        float[] graph_data6 = new float[101];
+        float[] graph_data7 = new float[101];
+        System.Windows.Forms.DataVisualization.Charting.ChartArea my_chart_area = new System.Windows.Forms.DataVisualization.Charting.ChartArea();
+        bool data_been_reading_from_sensor;
+        bool sensor_enabeld;
+        string recevied_call_data_from_sensor = "";
+        string debug_1 = "";
+        string debug_2 = "";
+        string error_list = "";
+        string red_serial_number = "";
+        int backboor_count;
+        bool backboor_on_off;
+        int stats_set_values_acquisition_time;
+        int stats_set_values_sample_length;
+
         /// <summary>
         /// Sends the top analog-output value, the NTU multiplier and divider, a zero word, the top
         /// value again and the NTU range, in that fixed order after the sensor acknowledges the
@@ -929,5 +972,471 @@ namespace Nephlometer_OEM
 
         }
 
+        /// <summary>
+        /// Writes a line at the bottom of the form's log box and scrolls to it.
+        /// </summary>
+        public void Print_TXT_Line(string inpit_txt)
+        {
+            textBox1.Text = textBox1.Text + Environment.NewLine + inpit_txt;
+            Application.DoEvents();
+            textBox1.SelectionStart = textBox1.Text.Length;
+            textBox1.ScrollToCaret();
+            textBox1.Refresh();
+        }
+
+        /// <summary>
+        /// Stops both polling timers, unticks the boxes that run them and closes the port, so a
+        /// failed exchange never leaves the sensor half-talked-to with the port still in use.
+        /// </summary>
+        private void on_comm_error_disconnect_calibration()
+        {
+            Print_TXT_Line("Error - Communication with the sensor failed. Disconnected; check USB and reconnect.");
+            get_status_data_timer.Enabled = false;
+            Get_Runtime_data_timer.Enabled = false;
+            checkBox14.Checked = false;
+            checkBox26.Checked = false;
+            checkBox4.Checked = false;
+            Public_Class.Connect_disconnect(false);
+        }
+
+        /// <summary>
+        /// Gives the six compensation grids the rows the sensor read gives them, each multiplier
+        /// 1: temperature grids 0, 5 ... 45; linearity grids 16, 22 and 52 rows of their step.
+        /// </summary>
+        private void Populate_Data_grid_Defaults()
+        {
+            fill_default_rows(dataGridView5, 10, 5);
+            fill_default_rows(dataGridView6, 16, text_value(textBox16.Text));
+            fill_default_rows(dataGridView7, 10, 5);
+            fill_default_rows(dataGridView8, 22, text_value(textBox15.Text));
+            fill_default_rows(dataGridView9, 10, 5);
+            fill_default_rows(dataGridView10, 52, text_value(textBox14.Text));
+        }
+
+        private static void fill_default_rows(DataGridView grid, int rows, int step)
+        {
+            grid.Rows.Clear();
+            for (int i = 0; i < rows; i++)
+            {
+                grid.Rows.Add((i * step).ToString(), "1");
+            }
+        }
+
+        /// <summary>
+        /// One gain range's values for NTU = (RAW - OFFSET) x Multiplier: the offset is the 0 NTU
+        /// raw count and the multiplier the span over the raw counts between 0 NTU and the top
+        /// standard. Example: 0 NTU read as 100 and a 500 NTU span read as 1100 give 100 and 0.5.
+        /// </summary>
+        public void Auto_clac_High_range_values()
+        {
+            auto_clac_range_values(textBox56, textBox54, textBox4, textBox55, textBox53);
+        }
+
+        public void Auto_clac_mid_range_values()
+        {
+            auto_clac_range_values(textBox63, textBox65, textBox8, textBox64, textBox62);
+        }
+
+        public void Auto_clac_low_range_values()
+        {
+            auto_clac_range_values(textBox69, textBox71, textBox66, textBox70, textBox68);
+        }
+
+        private void auto_clac_range_values(TextBox zero_ntu, TextBox top_raw, TextBox span, TextBox offset, TextBox multiplier)
+        {
+            double zero, top, spn;
+            double.TryParse(zero_ntu.Text.Trim(), out zero);
+            double.TryParse(top_raw.Text.Trim(), out top);
+            double.TryParse(span.Text.Trim(), out spn);
+            offset.Text = zero.ToString();
+            // Rounded to 5 places so the sent mantissa fits in 32 bits.
+            multiplier.Text = Math.Round(spn / (top - zero), 5).ToString();
+        }
+
+        /// <summary>
+        /// Asks the sensor for one line of live values (byte 118), the same way the status poll
+        /// does, and shows NTU and RAW and plots all seven. A failed exchange stops the poll.
+        /// </summary>
+        private void Get_Runtime_data_timer_Tick(object sender, EventArgs e)
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.CreateSpecificCulture("en-AU");
+            float[] values = new float[7];
+            try
+            {
+                Public_Class.one_wire_byte_tx((Byte)(118));
+                Public_Class.Timer_delay(200);
+                string rx_back = Public_Class.comm_port.ReadLine();
+                Public_Class.comm_port.ReadExisting();
+                // Fields 1 to 7: range, NTU, Min, Max, Median, Avg, RAW.
+                string[] set_splt_dta = rx_back.Split('_');
+                for (int i = 0; i < 7; i++)
+                {
+                    float.TryParse(set_splt_dta[i + 1].Trim(), out values[i]);
+                }
+                label91.Text = set_splt_dta[2].Trim();
+                label131.Text = set_splt_dta[7].Trim();
+            }
+            catch
+            {
+                // Stops this timer and unticks its boxes, as the status poll does on a failure.
+                on_comm_error_disconnect_calibration();
+                return;
+            }
+            // A chart that cannot plot is not a communication error: it is logged and the poll
+            // goes on.
+            try
+            {
+                add_to_running_graph(values[0], values[1], values[2], values[3], values[4], values[5], values[6]);
+            }
+            catch (Exception k)
+            {
+                Print_TXT_Line("Error - " + k.Message.ToString());
+            }
+        }
+
+        // The senders: command byte, wait, ACK_st from the sensor, then the payload one byte at
+        // a time, 16- and 32-bit values high byte first, in the order get_data_from_sensor reads
+        // the values back (its keys are named in each summary).
+
+        /// <summary>
+        /// Command 120, ambient infrared light compensation (sample and hold), key "ah": one byte,
+        /// 1 for radioButton3, 2 for radioButton8.
+        /// </summary>
+        public void Set_Sample_hold()
+        {
+            if (send_cmd_wait_ack(120))
+            {
+                send_byte_value(radioButton3.Checked ? 1 : 2);
+                Print_TXT_Line("Ambient infrared light compensation set done");
+            }
+        }
+
+        /// <summary>
+        /// Command 121, analog power, key "a": one byte, 0 when checkBox6 is ticked (on), 1 when not.
+        /// </summary>
+        public void Controll_ana_power()
+        {
+            if (send_cmd_wait_ack(121))
+            {
+                send_byte_value(checkBox6.Checked ? 0 : 1);
+                Print_TXT_Line("Analog power set done");
+            }
+        }
+
+        /// <summary>
+        /// Command 122, key "d": the sensor ID (0 to 9) as one byte.
+        /// </summary>
+        public void SET_Sensor_ID()
+        {
+            if (send_cmd_wait_ack(122))
+            {
+                send_byte_value(text_value(textBox6.Text));
+                Print_TXT_Line("Sensor ID set done");
+            }
+        }
+
+        /// <summary>
+        /// Command 123, gain range: key "e" one byte (1 high, 2 medium, 3 low gain, 0 none), key
+        /// "f" one byte (1 autogain), then keys "ab" to "ag", the six autorange limits, 16-bit each.
+        /// </summary>
+        public void setup_sensor_calibration()
+        {
+            if (send_cmd_wait_ack(123))
+            {
+                int gain = 0;
+                if (radioButton4.Checked) gain = 1;
+                if (radioButton5.Checked) gain = 2;
+                if (radioButton6.Checked) gain = 3;
+                send_byte_value(gain);
+                send_byte_value(radioButton7.Checked ? 1 : 0);
+                send_16bit_values(comboBox34, comboBox35, comboBox36, comboBox37, comboBox39, comboBox38);
+                Print_TXT_Line("Gain range set done");
+            }
+        }
+
+        /// <summary>
+        /// Command 124, the three gain ranges' calibration, low gain ("g" to "m"), medium ("n" to
+        /// "t"), high ("u" to "aa"), each: offset 16-bit, multiplier as ratio, 0 NTU raw 16-bit,
+        /// top raw 16-bit, span as ratio; then "ai" RAW average length and "aj" NTU every number
+        /// of samples, 16-bit each.
+        /// </summary>
+        public void Set_NTU_cal_data()
+        {
+            if (send_cmd_wait_ack(124))
+            {
+                send_range_cal_data(textBox70, textBox68, textBox69, textBox71, textBox66);
+                send_range_cal_data(textBox64, textBox62, textBox63, textBox65, textBox8);
+                send_range_cal_data(textBox55, textBox53, textBox56, textBox54, textBox4);
+                send_16bit_values(comboBox4, comboBox5);
+                Print_TXT_Line("NTU calibration data set done");
+            }
+        }
+
+        private void send_range_cal_data(TextBox offset, TextBox multiplier, TextBox zero_ntu, TextBox top_raw, TextBox span)
+        {
+            send_16bit_value(text_value(offset.Text));
+            send_ratio_value(multiplier.Text);
+            send_16bit_value(text_value(zero_ntu.Text));
+            send_16bit_value(text_value(top_raw.Text));
+            send_ratio_value(span.Text);
+        }
+
+        /// <summary>
+        /// Command 125, "ak" slew rate on/off one byte, then "al" to "aq" (slew rate high, mid,
+        /// low and their triggers) 16-bit each.
+        /// </summary>
+        public void set_slew_rate()
+        {
+            if (send_cmd_wait_ack(125))
+            {
+                send_byte_value(checkBox18.Checked ? 1 : 0);
+                send_16bit_values(comboBox15, comboBox16, comboBox17, comboBox18, comboBox19, comboBox20);
+                Print_TXT_Line("Slew rate set done");
+            }
+        }
+
+        /// <summary>
+        /// Command 126, the V-out frame of the temporary V-out commands with the bottom value
+        /// first and zero in the third 32-bit slot ("ba", "bb"/"bc", "bd", "be").
+        /// </summary>
+        public void Set_Vout_cal_data()
+        {
+            if (send_cmd_wait_ack(126))
+            {
+                send_Vout_frame(textBox5.Text, textBox2.Text);
+                Print_TXT_Line("V-out calibration data set done");
+            }
+        }
+
+        /// <summary>
+        /// Command 127, the counterpart of Set_Vout_cal_data_Temp_apply_top_end: the bottom value
+        /// goes in both value slots.
+        /// </summary>
+        public void Set_Vout_cal_data_Temp_apply_0_offset()
+        {
+            if (send_cmd_wait_ack(127))
+            {
+                send_Vout_frame(textBox5.Text, textBox5.Text);
+                Print_TXT_Line("Only lowest NTU limit will be shown at the analog output");
+            }
+        }
+
+        /// <summary>
+        /// Length 2, first value 16-bit, multiplier and divider 32-bit, zero 32-bit, top value
+        /// 16-bit, NTU range 16-bit.
+        /// </summary>
+        private void send_Vout_frame(string first_value, string top_value)
+        {
+            send_16bit_value(2);//send number of bytes
+            send_16bit_value(text_value(first_value));
+            send_32bit_value(text_value(textBox11.Text));
+            send_32bit_value(text_value(textBox12.Text));
+            send_32bit_value(0);
+            send_16bit_value(text_value(top_value));
+            send_16bit_value(text_value(comboBox12.Text));
+        }
+
+        /// <summary>
+        /// Command 128, free-flow output: "bf" interval 16-bit, "bg" sentence code one byte, "bh"
+        /// line settings code one byte.
+        /// </summary>
+        public void SET_Data_interval_in_seconds()
+        {
+            if (send_cmd_wait_ack(128))
+            {
+                send_16bit_value(text_value(comboBox26.Text));
+                send_byte_value(Array.IndexOf(sentence_codes, comboBox23.Text.Trim()));
+                send_byte_value(Array.IndexOf(line_settings_codes, comboBox22.Text.Trim()));
+                Print_TXT_Line("Free flow data settings set done");
+            }
+        }
+
+        /// <summary>
+        /// Command 129, "bt" update rate 16-bit, then offset (16-bit, two's complement) and gain
+        /// (ratio) of the input temperature ("bu"/"bv", "bw"/"bx"), the output temperature ("by"/
+        /// "bz", "ca"/"cb"), the analog (-) and the analog (+) voltage.
+        /// </summary>
+        public void Set_Internal_Sensors_calldata()
+        {
+            if (send_cmd_wait_ack(129))
+            {
+                send_16bit_value(text_value(comboBox3.Text));
+                send_16bit_value(text_value(textBox37.Text));
+                send_ratio_value(textBox35.Text);
+                send_16bit_value(text_value(textBox41.Text));
+                send_ratio_value(textBox39.Text);
+                send_16bit_value(text_value(textBox45.Text));
+                send_ratio_value(textBox43.Text);
+                send_16bit_value(text_value(textBox49.Text));
+                send_ratio_value(textBox47.Text);
+                Print_TXT_Line("Internal sensors calibration data set done");
+            }
+        }
+
+        /// <summary>
+        /// Command 130, polled output: "bk" line settings code one byte, "bl" acquisition period
+        /// 16-bit, "bm" sentence code one byte.
+        /// </summary>
+        public void SET_polled_data_settings()
+        {
+            if (send_cmd_wait_ack(130))
+            {
+                send_byte_value(Array.IndexOf(line_settings_codes, comboBox32.Text.Trim()));
+                send_16bit_value(text_value(comboBox30.Text));
+                send_byte_value(Array.IndexOf(sentence_codes, comboBox33.Text.Trim()));
+                Print_TXT_Line("Polled data settings set done");
+            }
+        }
+
+        /// <summary>
+        /// Command 131, "b" reset period 16-bit, "c" automatic analog power reset on/off one byte.
+        /// </summary>
+        public void SET_automatic_analoge_reset()
+        {
+            if (send_cmd_wait_ack(131))
+            {
+                send_16bit_value(text_value(comboBox42.Text));
+                send_byte_value(checkBox7.Checked ? 1 : 0);
+                Print_TXT_Line("Automatic analog power reset set done");
+            }
+        }
+
+        /// <summary>
+        /// Command 132, "bn" SDI-12 address as its character code (an empty box sends '0'), "bo"
+        /// acquisition period 16-bit.
+        /// </summary>
+        public void SET_sdi12_data_settings()
+        {
+            if (send_cmd_wait_ack(132))
+            {
+                send_byte_value(comboBox40.Text.Trim().PadRight(1, '0')[0]);
+                send_16bit_value(text_value(comboBox41.Text));
+                Print_TXT_Line("SDI-12 settings set done");
+            }
+        }
+
+        /// <summary>
+        /// Command 133, one byte 1 when checkBox8 is ticked (textBox7 holds the existing password
+        /// and textBox29 the new one) or 0 (serial number and password), then both 32-bit.
+        /// </summary>
+        public void SET_Serial_number()
+        {
+            if (send_cmd_wait_ack(133))
+            {
+                send_byte_value(checkBox8.Checked ? 1 : 0);
+                send_32bit_value(text_value(textBox7.Text));
+                send_32bit_value(text_value(textBox29.Text));
+                Print_TXT_Line("Serial number / password sent");
+            }
+        }
+
+        /// <summary>
+        /// Command 134 alone: the sensor resets its password.
+        /// </summary>
+        public void sn_pw_backboor()
+        {
+            send_cmd_wait_ack(134);
+        }
+
+        /// <summary>
+        /// Command 135, "cc" zero NTU tracking on/off one byte.
+        /// </summary>
+        public void zero_tracking_reset()
+        {
+            if (send_cmd_wait_ack(135))
+            {
+                send_byte_value(checkBox12.Checked ? 1 : 0);
+                Print_TXT_Line("Zero tracking set done");
+            }
+        }
+
+        // Codes the sensor uses for the line settings and output sentences (get_data_from_sensor);
+        // a text not in the list is sent as 255.
+        static readonly string[] line_settings_codes = { "1200,8,N,1", "4800,8,N,1", "9600,8,N,1", null, "4800,7,E,1", "9600,7,E,1", null, "1200,7,E,1" };
+        static readonly string[] sentence_codes = { "#,Sensor_ID,NTU,Temperature", "#,Sensor_ID,NTU,Uncompensated NTU,Temperature,CS", "#,Sensor_ID,NTU" };
+
+        private bool send_cmd_wait_ack(byte command)
+        {
+            Public_Class.one_wire_byte_tx(command);
+            Public_Class.Timer_delay(50);
+            if (Public_Class.comm_port.ReadByte() == (int)DEV_ACKs.ACK_st)
+            {
+                Public_Class.Timer_delay(100);
+                return true;
+            }
+            return false;
+        }
+
+        private void send_byte_value(int value)
+        {
+            Public_Class.one_wire_byte_tx((byte)(value & 0XFF));
+            Public_Class.Timer_delay(50);
+        }
+
+        private void send_16bit_value(int value)
+        {
+            send_byte_value(value >> 8);
+            send_byte_value(value);
+        }
+
+        // Each box's text as a 16-bit value, in the order given.
+        private void send_16bit_values(params Control[] boxes)
+        {
+            foreach (Control box in boxes)
+            {
+                send_16bit_value(text_value(box.Text));
+            }
+        }
+
+        private void send_32bit_value(int value)
+        {
+            send_16bit_value(value >> 16);
+            send_16bit_value(value);
+        }
+
+        /// <summary>
+        /// A decimal goes as a 32-bit mantissa and a 32-bit power-of-ten divider, as the V-out
+        /// multiplier and divider do: "0.125" is sent as 125 and 1000, "2" as 2 and 1.
+        /// </summary>
+        private void send_ratio_value(string text)
+        {
+            string[] splitted = text.Trim().Split('.');
+            send_32bit_value(text_value(text.Replace(".", "")));
+            send_32bit_value((int)Math.Pow(10, splitted.Length > 1 ? splitted[1].Length : 0));
+        }
+
+        // 0 for a blank or non-integer box, as the other senders' int.TryParse gives.
+        private static int text_value(string text)
+        {
+            int value;
+            int.TryParse(text.Trim(), out value);
+            return value;
+        }
+
+    }
+
+    /// <summary>
+    /// Command bytes of the V-out and input-stage compensation senders; no other raw command
+    /// uses 200 to 207.
+    /// </summary>
+    public enum DEV_cmds
+    {
+        Set_Vout_cal_data_Temp_apply_top_end = 200,
+        Set_Vout_cal_data_Test_NTU_value = 201,
+        Test_Vout = 202,
+        Nomal_Vout_mode = 203,
+        Save_to_eeprom = 204,
+        input_satge_high_compensation_set = 205,
+        input_satge_mid_compensation_set = 206,
+        input_satge_low_compensation_set = 207
+    }
+
+    /// <summary>
+    /// ACK_st: the sensor is ready for the payload of a command. ACK_cd: it has taken a table.
+    /// </summary>
+    public enum DEV_ACKs
+    {
+        ACK_cd = 253,
+        ACK_st = 254
     }
 }
