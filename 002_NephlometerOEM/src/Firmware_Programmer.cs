@@ -656,7 +656,7 @@ namespace Nephlometer_OEM
           load_devices_inprocess = true;
           foreach (string f in Directory.GetFiles(xml_files_folder))
           {
-            string[] filetype = f.Split('\\');
+            string[] filetype = f.Split('\\', '/');
             // The list shows each file name up to its first dot.
             string[] print_data = filetype[filetype.Length - 1].Split('.');
             comboBox1.Items.Add(print_data[0]);
@@ -1016,7 +1016,7 @@ namespace Nephlometer_OEM
           comboBox1.Items.Clear();
           foreach (string f in Directory.GetFiles(xml_files_folder))
           {
-            string[] filetype = f.Split('\\');
+            string[] filetype = f.Split('\\', '/');
             string[] print_data = filetype[filetype.Length - 1].Split('.');
             comboBox1.Items.Add(print_data[0]);
           }
