@@ -25,9 +25,9 @@ public class SQL_works
 
     }
     /// <summary>
-    /// Each row adds a newline followed by columns 0 to number_of_return_items - 2, joined by
-    /// commas. The Substring then drops the last character. For example, with 3 items and a row (a,
-    /// b, c), the row adds "a,b". A value of 1 or less reads no columns, so the Substring removes
+    /// Each row adds a newline followed by columns 0 to number_of_return_items - 1, joined by
+    /// commas. The Substring then drops the trailing comma. For example, with 3 items and a row (a,
+    /// b, c), the row adds "a,b,c". A value of 0 or less reads no columns, so the Substring removes
     /// that row's newline instead.
     /// </summary>
     public static string SqlReturn(string sql, int number_of_return_items)
@@ -45,7 +45,7 @@ public class SQL_works
                 {
                     myusername = myusername + System.Environment.NewLine;
 
-                    for (int i = 0; i < (number_of_return_items - 1); i++)
+                    for (int i = 0; i < number_of_return_items; i++)
                     {
                         myusername = myusername + myreader[i].ToString() + ",";
                     }
