@@ -1,0 +1,208 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using Nephlometer_OEM;
+using Xunit;
+
+/// <summary>
+/// The serial jobs against the sensor stand-in (stubs/sensor) on a virtual serial line. The test
+/// process runs under stubs/sensor/with-shim.sh, so the program's SerialPort opens the line.
+/// </summary>
+public class SerialTests : IClassFixture<SerialTests.Sensor>
+{
+    /// <summary>The line (line.sh) and the stand-in on its end, shared by the tests here.</summary>
+    public class Sensor : IDisposable
+    {
+        public static readonly string Stubs = Path.Combine(Path.GetDirectoryName(Ui.ProgramDir), "stubs", "sensor");
+        public readonly string Port, Image = Path.GetTempFileName();
+        readonly Process line, standIn;
+        readonly List<string> printed = new List<string>();
+
+        public Sensor()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            line = Start("sh", Path.Combine(Stubs, "line.sh") + " " + dir);
+            Port = line.StandardOutput.ReadLine();
+            Assert.True(System.Threading.SpinWait.SpinUntil(() => File.Exists(Path.Combine(dir, "sensor")) && File.Exists(Port), 10000));
+            standIn = Start("mono", string.Join(" ", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SensorStandIn.exe"),
+                Path.Combine(dir, "sensor"), Path.Combine(Stubs, "sensor_memory.txt"), Image, "256"));
+            standIn.OutputDataReceived += (s, e) => { lock (printed) printed.Add(e.Data); };
+            standIn.BeginOutputReadLine();
+            Assert.True(System.Threading.SpinWait.SpinUntil(() => printed.Count > 0, 10000));
+        }
+
+        static Process Start(string file, string args)
+        {
+            return Process.Start(new ProcessStartInfo(file, args)
+            {
+                UseShellExecute = false,
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true,
+            });
+        }
+
+        public bool Printed(string text)
+        {
+            lock (printed) return printed.Contains(text);
+        }
+
+        public void Restart()
+        {
+            standIn.StandardInput.WriteLine("restart");
+        }
+
+        public void Dispose()
+        {
+            Public_Class.comm_port.Close();
+            // SIGTERM, so socat removes its links.
+            Process.Start("kill", standIn.Id + " " + line.Id).WaitForExit();
+            File.Delete(Image);
+        }
+    }
+
+    readonly Sensor sensor;
+
+    public SerialTests(Sensor sensor)
+    {
+        this.sensor = sensor;
+    }
+
+    /// <summary>Connects to the stand-in's line; returns the output pane's log, which the main
+    /// window (opened first) shows and Connect_disconnect prints to.</summary>
+    TextBox Connect()
+    {
+        TextBox log = Ui.Field<TextBox>(Ui.Main.MdiChildren.OfType<Outputwindow>().Single(), "textBox1");
+        Public_Class.comm_port.Close();
+        Public_Class.Port = sensor.Port;
+        Public_Class.parity = "None";
+        Public_Class.stopbits = "1";
+        Public_Class.baud = 9600;
+        Public_Class.databits = 8;
+        Public_Class.Current_SET_device = "Turbidity_Sensor";
+        Public_Class.Current_working_dir = Ui.ProgramDir;
+        Assert.Equal(1, Public_Class.Connect_disconnect(true));
+        return log;
+    }
+
+    /// <summary>Connects and opens Tools > Calibration > OEM Calibration Turbidity.</summary>
+    OEM_Calibration OpenCalibration()
+    {
+        Connect();
+        Ui.Call(Ui.Main, "toolStripMenuItem2_Click", null, null);
+        return Ui.Main.MdiChildren.OfType<OEM_Calibration>().Last();
+    }
+
+    static void CloseAndDisconnect(Form form)
+    {
+        form.Close();
+        Public_Class.Connect_disconnect(false);
+    }
+
+    /// <summary>The first group of the pattern in the stand-in's memory file.</summary>
+    static string Memory(string pattern)
+    {
+        return Regex.Match(File.ReadAllText(Path.Combine(Sensor.Stubs, "sensor_memory.txt")), pattern).Groups[1].Value;
+    }
+
+    /// <summary>Runs a handler while clicking OK on each message box it shows.</summary>
+    static void ClickingOk(Action action)
+    {
+        var user = new Timer { Interval = 100 };
+        user.Tick += (s, e) =>
+        {
+            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                box.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+        };
+        user.Start();
+        try { action(); }
+        finally { user.Dispose(); }
+    }
+
+    [Fact]
+    public void Connect_disconnect_opens_and_closes_the_sensors_line()
+    {
+        Ui.Run(() =>
+        {
+            TextBox log = Connect();
+            Assert.True(Public_Class.comm_port.IsOpen);
+            Assert.Equal(0, Public_Class.Connect_disconnect(false));
+            Assert.False(Public_Class.comm_port.IsOpen);
+            Assert.Contains(sensor.Port + " Connected...", log.Text);
+            Assert.Contains(sensor.Port + " Disconnected...", log.Text);
+        });
+    }
+
+    [Fact]
+    public void A_com_commands_reply_reaches_the_output_pane()
+    {
+        Ui.Run(() =>
+        {
+            TextBox log = Connect();
+            // "0" is command byte 48, answered with the firmware version line.
+            Public_Class.Command_exe("com", "0");
+            Assert.Contains("TX<<" + sensor.Port + "|0", log.Text);
+            Assert.True(Ui.WaitFor(() => Regex.IsMatch(log.Text, Regex.Escape("RX>>" + sensor.Port + "|") + ".*" + Regex.Escape(Memory(@"\[48\]\n(.*)")))));
+            Public_Class.Connect_disconnect(false);
+        });
+    }
+
+    [Fact]
+    public void Firmware_update_writes_every_page_of_the_hex_into_the_boot_loader()
+    {
+        Ui.Run(() =>
+        {
+            Connect();
+            Ui.Call(Ui.Main, "firmwareProgrammingToolStripMenuItem_Click", null, null);
+            Firmware_Programmer form = Ui.Main.MdiChildren.OfType<Firmware_Programmer>().Last();
+            Assert.Equal(new[] { "ATxmega128A4U", "ATxmega64A4U" }, Ui.Field<ComboBox>(form, "comboBox1").Items.Cast<string>().OrderBy(n => n));
+            sensor.Restart();
+            ClickingOk(() => Ui.Call(form, "button2_Click_1", null, EventArgs.Empty));
+            Assert.True(form.connect_successful);
+            Ui.Call(form, "button3_Click", null, EventArgs.Empty);
+            string log = Ui.Field<TextBox>(form, "textBox1").Text;
+            Assert.Contains("Programing Finish", log);
+            Assert.Equal(5, Regex.Matches(log, "Page Verified").Count);
+            byte[] hex = File.ReadLines(Path.Combine(Ui.ProgramDir, "Firmware", "firmware.hex"))
+                .Where(l => l.Substring(7, 2) == "00")
+                .SelectMany(l => Enumerable.Range(0, Convert.ToInt32(l.Substring(1, 2), 16)).Select(i => Convert.ToByte(l.Substring(9 + 2 * i, 2), 16)))
+                .ToArray();
+            Assert.Equal(hex, File.ReadAllBytes(sensor.Image));
+            // Jump out of the boot loader, so the sensor runs its application again.
+            form.Jump_to_mem("0000");
+            CloseAndDisconnect(form);
+        });
+    }
+
+    [Fact]
+    public void Get_data_fills_the_calibration_form_from_the_sensors_memory()
+    {
+        Ui.Run(() =>
+        {
+            OEM_Calibration form = OpenCalibration();
+            Ui.Call(form, "button24_Click", null, EventArgs.Empty);
+            Assert.Equal(Memory(@"\bd=([^,]*)"), Ui.Field<TextBox>(form, "textBox6").Text);
+            Assert.Equal(Memory(@"hi_r_lin_stp=([^,]*)"), Ui.Field<TextBox>(form, "textBox16").Text);
+            Assert.Equal(Memory(@"\[48\]\n([^.]*)"), Ui.Field<TextBox>(form, "textBox31").Text);
+            CloseAndDisconnect(form);
+        });
+    }
+
+    [Fact]
+    public void A_calibration_Set_button_sends_its_boxes_in_one_frame()
+    {
+        Ui.Run(() =>
+        {
+            OEM_Calibration form = OpenCalibration();
+            // Statistical analysis (command 116): acquisition in tenths, then the sample length.
+            Ui.Field<ComboBox>(form, "comboBox45").Text = "7";
+            Ui.Field<ComboBox>(form, "comboBox44").Text = "25";
+            Ui.Call(form, "button47_Click", null, EventArgs.Empty);
+            Assert.True(Ui.WaitFor(() => sensor.Printed("frame 74: 46 19")));
+            CloseAndDisconnect(form);
+        });
+    }
+}

@@ -1,0 +1,94 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Nephlometer_OEM;
+using Xunit;
+
+// The program keeps its state in statics (Public_Class) and one port: tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Runs test code on one UI thread, where the program's forms, their timers and its
+/// Application.DoEvents waits live, as they do in the running program.
+/// </summary>
+static class Ui
+{
+    static readonly Control invoker = StartUiThread();
+    static Main_Form main;
+
+    /// <summary>The folder the program starts from: the one holding Devices/.</summary>
+    public static readonly string ProgramDir = FindProgramDir();
+
+    static Control StartUiThread()
+    {
+        Control control = null;
+        var ready = new ManualResetEvent(false);
+        var thread = new Thread(() =>
+        {
+            control = new Control();
+            IntPtr handle = control.Handle;
+            ready.Set();
+            Application.Run();
+        });
+        thread.IsBackground = true;
+        thread.SetApartmentState(ApartmentState.STA);
+        thread.Start();
+        ready.WaitOne();
+        return control;
+    }
+
+    static string FindProgramDir()
+    {
+        string dir = AppDomain.CurrentDomain.BaseDirectory;
+        while (!Directory.Exists(Path.Combine(dir, "002_NephlometerOEM")))
+            dir = Path.GetDirectoryName(dir.TrimEnd('/', '\\'));
+        return Path.Combine(dir, "002_NephlometerOEM");
+    }
+
+    public static void Run(Action action)
+    {
+        Exception error = null;
+        invoker.Invoke((MethodInvoker)(() => { try { action(); } catch (Exception ex) { error = ex; } }));
+        if (error != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
+    }
+
+    /// <summary>The main window, opened once from the program folder as the start command does.</summary>
+    public static Main_Form Main
+    {
+        get
+        {
+            if (main == null)
+            {
+                Directory.SetCurrentDirectory(ProgramDir);
+                main = new Main_Form();
+                main.Show();
+                Application.DoEvents();
+            }
+            return main;
+        }
+    }
+
+    public static T Field<T>(object owner, string name)
+    {
+        return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+    }
+
+    public static object Call(object owner, string name, params object[] args)
+    {
+        return owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
+    }
+
+    /// <summary>Pumps messages until the condition holds or the time runs out.</summary>
+    public static bool WaitFor(Func<bool> condition, int ms = 10000)
+    {
+        DateTime end = DateTime.Now.AddMilliseconds(ms);
+        while (!condition() && DateTime.Now < end)
+        {
+            Application.DoEvents();
+            Thread.Sleep(5);
+        }
+        return condition();
+    }
+}
