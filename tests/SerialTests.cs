@@ -192,16 +192,24 @@ public class SerialTests : IClassFixture<SerialTests.Sensor>
     }
 
     [Fact]
-    public void A_calibration_Set_button_sends_its_boxes_in_one_frame()
+    public void Calibration_Set_buttons_send_their_boxes_in_one_frame()
     {
         Ui.Run(() =>
         {
             OEM_Calibration form = OpenCalibration();
+            // Reads the sensor first, as the form's splash asks a user to.
+            Ui.Call(form, "button24_Click", null, EventArgs.Empty);
             // Statistical analysis (command 116): acquisition in tenths, then the sample length.
             Ui.Field<ComboBox>(form, "comboBox45").Text = "7";
             Ui.Field<ComboBox>(form, "comboBox44").Text = "25";
             Ui.Call(form, "button47_Click", null, EventArgs.Empty);
             Assert.True(Ui.WaitFor(() => sensor.Printed("frame 74: 46 19")));
+            // Set serial number (command 133): no password change, then serial number and
+            // password as 32-bit values, high byte first.
+            Ui.Field<TextBox>(form, "textBox7").Text = "123456";
+            Ui.Field<TextBox>(form, "textBox29").Text = "4321";
+            Ui.Call(form, "button38_Click", null, EventArgs.Empty);
+            Assert.True(Ui.WaitFor(() => sensor.Printed("frame 85: 00 00 01 E2 40 00 00 10 E1")));
             CloseAndDisconnect(form);
         });
     }
