@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -26,41 +25,6 @@ public class OEM_CalibrationTests
     static T C<T>(OEM_Calibration form, string name)
     {
         return Ui.Field<T>(form, name);
-    }
-
-    /// <summary>
-    /// Runs a handler while answering its modal dialogs in turn as a user would: a file dialog
-    /// gets the file name typed in, then the named button of each dialog is clicked.
-    /// </summary>
-    static void Answering(string file, string[] buttons, Action action)
-    {
-        var queue = new Queue<string>(buttons);
-        var user = new Timer { Interval = 100 };
-        user.Tick += (s, e) =>
-        {
-            foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToArray())
-            {
-                if (queue.Count == 0) return;
-                List<Control> all = All(dialog).ToList();
-                ComboBox name = all.OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
-                if (name != null) name.Text = file;
-                string answer = queue.Dequeue();
-                all.OfType<Button>().First(b => b.Text == answer).PerformClick();
-            }
-        };
-        user.Start();
-        try { action(); }
-        finally { user.Stop(); user.Dispose(); }
-        Assert.Empty(queue);
-    }
-
-    static IEnumerable<Control> All(Control parent)
-    {
-        foreach (Control child in parent.Controls)
-        {
-            yield return child;
-            foreach (Control inner in All(child)) yield return inner;
-        }
     }
 
     [Fact]
@@ -92,12 +56,12 @@ public class OEM_CalibrationTests
             ComboBox line = C<ComboBox>(form, "comboBox22");
             DataGridViewCell cell = C<DataGridView>(form, "dataGridView6").Rows[3].Cells[1];
             bottom.Text = "200"; top.Text = "900"; offset.Text = "123"; slew.Checked = true; line.Text = "4800,7,E,1"; cell.Value = "1.25";
-            Answering(file, new[] { "Save" }, () => Ui.Call(form, "button19_Click", null, EventArgs.Empty));
+            Ui.Answering(file, new[] { "Save" }, () => Ui.Call(form, "button19_Click", null, EventArgs.Empty));
             Assert.True(File.Exists(file));
 
             bottom.Text = "0"; top.Text = "0"; offset.Text = "0"; slew.Checked = false; line.Text = ""; cell.Value = "1";
             // Open the file, close the import summary, decline sending it to the sensor.
-            Answering(file, new[] { "Open", "OK", "No" }, () => Ui.Call(form, "button18_Click", null, EventArgs.Empty));
+            Ui.Answering(file, new[] { "Open", "OK", "No" }, () => Ui.Call(form, "button18_Click", null, EventArgs.Empty));
             cell = C<DataGridView>(form, "dataGridView6").Rows[3].Cells[1];
             Assert.Equal(new object[] { "200", "900", "123", true, "4800,7,E,1", "1.25" },
                 new object[] { bottom.Text, top.Text, offset.Text, slew.Checked, line.Text, cell.Value });
@@ -123,7 +87,7 @@ public class OEM_CalibrationTests
                 Ui.Call(form, "button46_Click", null, EventArgs.Empty);
             }
             Assert.Equal(new[] { "5>4", "50>50" }, C<ListBox>(form, "listBox1").Items.Cast<string>());
-            Answering(null, new[] { "Yes" }, () => Ui.Call(form, "button48_Click", null, EventArgs.Empty));
+            Ui.Answering(null, new[] { "Yes" }, () => Ui.Call(form, "button48_Click", null, EventArgs.Empty));
             // Range 0-100 in 16 steps of 6: 1.25 at a reading of 4, back to 1 from 50 on; the
             // last row, past the 15 the fix rewrites, keeps its 1.
             DataGridView grid = C<DataGridView>(form, "dataGridView6");

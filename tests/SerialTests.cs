@@ -108,20 +108,6 @@ public class SerialTests : IClassFixture<SerialTests.Sensor>
         return Regex.Match(File.ReadAllText(Path.Combine(Sensor.Stubs, "sensor_memory.txt")), pattern).Groups[1].Value;
     }
 
-    /// <summary>Runs a handler while clicking OK on each message box it shows.</summary>
-    static void ClickingOk(Action action)
-    {
-        var user = new Timer { Interval = 100 };
-        user.Tick += (s, e) =>
-        {
-            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
-                box.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
-        };
-        user.Start();
-        try { action(); }
-        finally { user.Dispose(); }
-    }
-
     [Fact]
     public void Connect_disconnect_opens_and_closes_the_sensors_line()
     {
@@ -160,7 +146,7 @@ public class SerialTests : IClassFixture<SerialTests.Sensor>
             Firmware_Programmer form = Ui.Main.MdiChildren.OfType<Firmware_Programmer>().Last();
             Assert.Equal(new[] { "ATxmega128A4U", "ATxmega64A4U" }, Ui.Field<ComboBox>(form, "comboBox1").Items.Cast<string>().OrderBy(n => n));
             sensor.Restart();
-            ClickingOk(() => Ui.Call(form, "button2_Click_1", null, EventArgs.Empty));
+            Ui.Answering(null, new[] { "OK" }, () => Ui.Call(form, "button2_Click_1", null, EventArgs.Empty));
             Assert.True(form.connect_successful);
             Ui.Call(form, "button3_Click", null, EventArgs.Empty);
             string log = Ui.Field<TextBox>(form, "textBox1").Text;

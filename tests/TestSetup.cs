@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -90,5 +92,40 @@ static class Ui
             Thread.Sleep(5);
         }
         return condition();
+    }
+
+    /// <summary>
+    /// Runs a handler while answering its modal dialogs in turn as a user would: a file dialog
+    /// gets the file name typed in, then the named button of each dialog is clicked.
+    /// </summary>
+    public static void Answering(string file, string[] buttons, Action action)
+    {
+        var queue = new Queue<string>(buttons);
+        var user = new System.Windows.Forms.Timer { Interval = 100 };
+        user.Tick += (s, e) =>
+        {
+            foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToArray())
+            {
+                if (queue.Count == 0) return;
+                List<Control> all = All(dialog).ToList();
+                ComboBox name = all.OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+                if (name != null) name.Text = file;
+                string answer = queue.Dequeue();
+                all.OfType<Button>().First(b => b.Text == answer).PerformClick();
+            }
+        };
+        user.Start();
+        try { action(); }
+        finally { user.Stop(); user.Dispose(); }
+        Assert.Empty(queue);
+    }
+
+    static IEnumerable<Control> All(Control parent)
+    {
+        foreach (Control child in parent.Controls)
+        {
+            yield return child;
+            foreach (Control inner in All(child)) yield return inner;
+        }
     }
 }
