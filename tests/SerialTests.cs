@@ -123,17 +123,24 @@ public class SerialTests : IClassFixture<SerialTests.Sensor>
     }
 
     [Fact]
-    public void A_com_commands_reply_reaches_the_output_pane()
+    public void Com_commands_replies_each_reach_the_output_pane_while_it_scrolls()
     {
         Ui.Run(() =>
         {
             TextBox log = Connect();
-            // "0" is command byte 48, answered with the firmware version line.
-            Public_Class.Command_exe("com", "0");
-            Assert.Contains("TX<<" + sensor.Port + "|0", log.Text);
-            Assert.True(Ui.WaitFor(() => Regex.IsMatch(log.Text, Regex.Escape("RX>>" + sensor.Port + "|") + ".*" + Regex.Escape(Memory(@"\[48\]\n(.*)")))));
+            // "0" is command byte 48, answered with the firmware version line; "w" is 119, the
+            // status line. Twenty replies make the pane scroll.
+            for (int i = 0; i < 20; i++)
+            {
+                string command = i % 2 == 0 ? "0" : "w";
+                Regex rx = new Regex(Regex.Escape("RX>>" + sensor.Port + "|") + ".*" + Regex.Escape(Memory(command == "0" ? @"\[48\]\n(.*)" : @"\[119\]\n(.*)")));
+                int replies = rx.Matches(log.Text).Count;
+                Public_Class.Command_exe("com", command);
+                Assert.Contains("TX<<" + sensor.Port + "|" + command, log.Text);
+                Assert.True(Ui.WaitFor(() => rx.Matches(log.Text).Count > replies), "no reply to com " + command);
+            }
             Public_Class.Connect_disconnect(false);
-        });
+        }, 60000);
     }
 
     [Fact]

@@ -19,6 +19,7 @@ static class Ui
 {
     static readonly Control invoker = StartUiThread();
     static Main_Form main;
+    static bool frozen;
 
     /// <summary>The folder the program starts from: the one holding Devices/.</summary>
     public static readonly string ProgramDir = FindProgramDir();
@@ -49,10 +50,17 @@ static class Ui
         return Path.Combine(dir, "002_NephlometerOEM");
     }
 
-    public static void Run(Action action)
+    /// <summary>
+    /// Runs the action on the UI thread. A UI thread that has not come back within the time limit
+    /// is frozen: this and every later run fail instead of hanging the test run.
+    /// </summary>
+    public static void Run(Action action, int ms = 300000)
     {
+        Assert.False(frozen, "The UI thread froze in an earlier test.");
         Exception error = null;
-        invoker.Invoke((MethodInvoker)(() => { try { action(); } catch (Exception ex) { error = ex; } }));
+        IAsyncResult done = invoker.BeginInvoke((MethodInvoker)(() => { try { action(); } catch (Exception ex) { error = ex; } }));
+        frozen = !done.AsyncWaitHandle.WaitOne(ms);
+        Assert.False(frozen, "The UI thread froze.");
         if (error != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
     }
 

@@ -3,6 +3,7 @@ using System.IO;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Timers;
+using System.Threading;
 
 namespace Nephlometer_OEM
 {
@@ -43,16 +44,20 @@ namespace Nephlometer_OEM
 
 
         /// <summary>
-        /// Hands the text to whoever reads Output and blocks, pumping Windows messages, until
-        /// Output has been set back to null elsewhere. If nothing ever clears it, this call never
-        /// returns.
+        /// Hands the text to whoever reads Output and blocks until Output has been set back to
+        /// null elsewhere. Only the thread that runs the windows (the STA thread) pumps messages
+        /// meanwhile; any other thread just waits, since pumping there takes the windows' events
+        /// from the UI thread. If nothing ever clears Output, this call never returns.
         /// </summary>
         public static void OutPutWindow(string str)
         {
             Output = str;
             while (Output != null)
             {
-                 Application.DoEvents();
+                if (Thread.CurrentThread.GetApartmentState() == ApartmentState.STA)
+                    Application.DoEvents();
+                else
+                    Thread.Sleep(1);
             }
         }
 
