@@ -45,9 +45,10 @@ public class SerialTests : IClassFixture<SerialTests.Sensor>
             });
         }
 
-        public bool Printed(string text)
+        /// <summary>How many times the stand-in has printed the line.</summary>
+        public int Printed(string text)
         {
-            lock (printed) return printed.Contains(text);
+            lock (printed) return printed.Count(line => line == text);
         }
 
         public void Restart()
@@ -196,13 +197,35 @@ public class SerialTests : IClassFixture<SerialTests.Sensor>
             Ui.Field<ComboBox>(form, "comboBox45").Text = "7";
             Ui.Field<ComboBox>(form, "comboBox44").Text = "25";
             Ui.Call(form, "button47_Click", null, EventArgs.Empty);
-            Assert.True(Ui.WaitFor(() => sensor.Printed("frame 74: 46 19")));
+            Assert.True(Ui.WaitFor(() => sensor.Printed("frame 74: 46 19") > 0));
             // Set serial number (command 133): no password change, then serial number and
             // password as 32-bit values, high byte first.
             Ui.Field<TextBox>(form, "textBox7").Text = "123456";
             Ui.Field<TextBox>(form, "textBox29").Text = "4321";
             Ui.Call(form, "button38_Click", null, EventArgs.Empty);
-            Assert.True(Ui.WaitFor(() => sensor.Printed("frame 85: 00 00 01 E2 40 00 00 10 E1")));
+            Assert.True(Ui.WaitFor(() => sensor.Printed("frame 85: 00 00 01 E2 40 00 00 10 E1") > 0));
+            CloseAndDisconnect(form);
+        });
+    }
+
+    [Fact]
+    public void A_button_sending_three_commands_gets_each_one_acknowledged()
+    {
+        Ui.Run(() =>
+        {
+            OEM_Calibration form = OpenCalibration();
+            Ui.Call(form, "button24_Click", null, EventArgs.Empty);
+            // Set analog power and 0ntu tracking: analog power on (121), reset period 300 and
+            // automatic reset on (131), zero tracking on (135), sent back to back.
+            Ui.Field<CheckBox>(form, "checkBox6").Checked = true;
+            Ui.Field<ComboBox>(form, "comboBox42").Text = "300";
+            Ui.Field<CheckBox>(form, "checkBox7").Checked = true;
+            Ui.Field<CheckBox>(form, "checkBox12").Checked = true;
+            Ui.Call(form, "button8_Click_1", null, EventArgs.Empty);
+            Assert.True(Ui.WaitFor(() => sensor.Printed("frame 87: 01") > 0));
+            Assert.True(sensor.Printed("frame 79: 00") > 0);
+            Assert.True(sensor.Printed("frame 83: 01 2C 01") > 0);
+            Assert.DoesNotContain("Error", Ui.Field<TextBox>(form, "textBox1").Text);
             CloseAndDisconnect(form);
         });
     }

@@ -19,8 +19,17 @@ class SensorStandIn
     // replies after a fixed 200 ms wait, so a reply goes out about 100 ms after the byte that
     // completes its request.
     const int ReplyDelay = 100;
-    // The bytes after a command are its payload until the line has been quiet this long.
+    // A command's payload is as long as the program lays it out (senders in OEM_Calibration;
+    // 205 to 207, and 202 with its text line, vary in length). A command not listed here takes
+    // its payload until the line has been quiet this long.
     const int Quiet = 300;
+    static readonly Dictionary<int, int> PayloadLength = new Dictionary<int, int>
+    {
+        { 20, 1 }, { 21, 9 }, { 97, 4 }, { 99, 5 }, { 112, 2 }, { 116, 2 },
+        { 120, 1 }, { 121, 1 }, { 122, 1 }, { 123, 14 }, { 124, 70 }, { 125, 13 }, { 126, 20 }, { 127, 20 },
+        { 128, 4 }, { 129, 42 }, { 130, 4 }, { 131, 3 }, { 132, 3 }, { 133, 9 }, { 134, 0 }, { 135, 1 },
+        { 200, 20 }, { 201, 20 }, { 203, 2 }, { 204, 0 },
+    };
 
     static BlockingCollection<int> received = new BlockingCollection<int>();
     static FileStream line;
@@ -71,12 +80,13 @@ class SensorStandIn
     static void Application(int command)
     {
         string answer;
-        List<int> payload = new List<int>();
-        // The lifetime log request has four bytes (a clear code) before its answer.
-        if (command == 97)
-            payload = Take(4, 2000);
+        int length;
+        bool known = PayloadLength.TryGetValue(command, out length);
+        List<int> payload;
         if (memory.TryGetValue(command, out answer))
         {
+            // The lifetime log request (97) has four bytes (a clear code) before its answer.
+            payload = Take(length, 2000);
             Print(command, payload);
             Reply(answer);
         }
@@ -84,7 +94,7 @@ class SensorStandIn
         {
             Thread.Sleep(ReplyDelay);
             Send(ACK_st);
-            payload = TakeUntilQuiet();
+            payload = known ? Take(length, 2000) : TakeUntilQuiet();
             // The three compensation set commands send two tables, each taken with ACK_cd.
             if (command >= 205 && command <= 207)
             {
