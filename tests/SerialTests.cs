@@ -229,4 +229,24 @@ public class SerialTests : IClassFixture<SerialTests.Sensor>
             CloseAndDisconnect(form);
         });
     }
+
+    [Fact]
+    public void Read_lifetime_log_shows_the_sensors_line_on_every_press()
+    {
+        Ui.Run(() =>
+        {
+            OEM_Calibration form = OpenCalibration();
+            Ui.Call(form, "button24_Click", null, EventArgs.Empty);
+            TextBox box = Ui.Field<TextBox>(form, "textBox18");
+            string[] log = Memory(@"\[97\]\n(.*)").Split(',');
+            for (int i = 0; i < 10; i++)
+            {
+                box.Text = "";
+                Ui.Call(form, "button15_Click", null, EventArgs.Empty);
+                Assert.StartsWith(log[0], box.Text);
+                Assert.EndsWith("Temperature Max Recorded = " + log[5], box.Text);
+            }
+            CloseAndDisconnect(form);
+        });
+    }
 }

@@ -42,6 +42,16 @@ namespace Nephlometer_OEM
         public static System.Timers.Timer DTimer = new System.Timers.Timer();
         public static System.Timers.Timer txTimer = new System.Timers.Timer();
 
+        /// <summary>
+        /// Each timer gets its one Elapsed handler here. A handler added on every wait would pile
+        /// up, and the pile, still running after the first one ended a wait, cut the next short.
+        /// </summary>
+        static Public_Class()
+        {
+            DTimer.Elapsed += new ElapsedEventHandler(DTimer_Elapsed);
+            txTimer.Elapsed += new ElapsedEventHandler(txTimer_Elapsed);
+        }
+
 
         /// <summary>
         /// Hands the text to whoever reads Output and blocks until Output has been set back to
@@ -71,7 +81,6 @@ namespace Nephlometer_OEM
             try
             {
                 DTimer.Interval = delay_ms;
-                DTimer.Elapsed += new ElapsedEventHandler(DTimer_Elapsed);
                 DTimer.Enabled = true;
                 while (DTimer.Enabled == true)
                 {
@@ -127,7 +136,6 @@ namespace Nephlometer_OEM
                 buffer[0] = txdata;
                 comm_port.Write(buffer, 0, 1);
                 txTimer.Interval = 40;
-                txTimer.Elapsed += new ElapsedEventHandler(txTimer_Elapsed);
                 txTimer.Enabled = true;
                 while (txTimer.Enabled == true)
                 {
@@ -152,7 +160,6 @@ namespace Nephlometer_OEM
                 buffer[0] = txdata;
                 comm_port.Write(buffer, 0, 1);
                 txTimer.Interval = 5;
-                txTimer.Elapsed += new ElapsedEventHandler(txTimer_Elapsed);
                 txTimer.Enabled = true;
                 while (txTimer.Enabled == true)
                 {
@@ -194,7 +201,6 @@ namespace Nephlometer_OEM
                 buffer[0] = txdata;
                 comm_port.Write(buffer, 0, 1);
                 txTimer.Interval = 5;
-                txTimer.Elapsed += new ElapsedEventHandler(txTimer_Elapsed);
                 txTimer.Enabled = true;
                 while (txTimer.Enabled == true)
                 {
