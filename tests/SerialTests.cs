@@ -249,4 +249,30 @@ public class SerialTests : IClassFixture<SerialTests.Sensor>
             CloseAndDisconnect(form);
         });
     }
+
+    [Fact]
+    public void Sync_all_succeeds_and_then_the_status_update_polls()
+    {
+        Ui.Run(() =>
+        {
+            OEM_Calibration form = OpenCalibration();
+            Ui.Call(form, "button24_Click", null, EventArgs.Empty);
+            Ui.Answering(null, new[] { "OK" }, () => Ui.Call(form, "button7_Click", null, EventArgs.Empty));
+            Assert.Contains("Successful data synchronizing without errors.", Ui.Field<TextBox>(form, "textBox1").Text);
+            // Collect status update every 500 ms: each tick sends 119 and shows its line's values.
+            int polls = sensor.Printed("frame 77:");
+            Ui.Field<ComboBox>(form, "comboBox2").Text = "500";
+            CheckBox status = Ui.Field<CheckBox>(form, "checkBox14");
+            status.Checked = true;
+            Assert.True(Ui.WaitFor(() => sensor.Printed("frame 77:") >= polls + 2));
+            string[] line = Memory(@"\[119\]\n(.*)").Split('_');
+            Assert.Equal(line.Skip(1), new[] { "label60", "label65", "label75" }.Select(l => Ui.Field<Label>(form, l).Text));
+            status.Checked = false;
+            Ui.WaitFor(() => false, 1000);
+            polls = sensor.Printed("frame 77:");
+            Ui.WaitFor(() => false, 1500);
+            Assert.Equal(polls, sensor.Printed("frame 77:"));
+            CloseAndDisconnect(form);
+        });
+    }
 }

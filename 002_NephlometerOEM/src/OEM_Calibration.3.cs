@@ -59,11 +59,12 @@ namespace Nephlometer_OEM
             try
             {
                 float sf;
-                // If Progress_max is still zero here, float division gives NaN or Infinity and the
-                // int cast yields a value the ProgressBar rejects. The catch below then swallows
-                // the exception and the serial status poll runs instead. Once a sync has set
-                // Progress_max, this block normally succeeds and returns, so the status poll below
-                // is skipped. Example: progress 10 of max 25 gives 0.4 * 100 = 40, shown as "40%".
+                // While no sync runs, Progress_max is zero, float division gives NaN or Infinity
+                // and the int cast yields a value the ProgressBar rejects. The catch below then
+                // swallows the exception and the serial status poll runs instead. While Sync ALL
+                // runs, Progress_max is set, this block succeeds and returns, so the status poll
+                // below is skipped. Example: progress 10 of max 25 gives 0.4 * 100 = 40, shown as
+                // "40%".
                 sf = (float)Public_Class.SettingUpCalibration_Configuration_Progress / (float)Public_Class.SettingUpCalibration_Configuration_Progress_max;
                 sf = sf * 100;
                 progressBar1.Value = (int)(sf);
@@ -823,6 +824,8 @@ namespace Nephlometer_OEM
             {
                 on_comm_error_disconnect_calibration();
             }
+            // The sync has ended and shown its result: the status timer polls again.
+            Public_Class.SettingUpCalibration_Configuration_Progress_max = 0;
             progressBar1.Visible = false;
             label16.Visible = false;
             reset_btn_colour(true);
