@@ -116,25 +116,31 @@ namespace Nephlometer_OEM
           // Example: 131072 / 512 = 256 pages.
           max_system_pages = APP_SECTION_mem_size / APP_SECTION_mem_pagesize;
           // Zeroes the whole buffer so page bytes the file does not cover go out as 0 and nothing
-          // remains from an earlier file.
+          // remains from an earlier file; the page count starts again too.
           Array.Clear(Hex_file_as_multi, 0, Hex_file_as_multi.Length);
+          hex_file_total_Page_use = 0;
           
           using (StreamReader input_hex = new StreamReader(hex_path))
           {
             string inpit_line = "";
             
             int line_count = 0;
+            int extended_address = 0;
             while ((inpit_line = input_hex.ReadLine()) != null)
             {
-              // Only the first line's address decides where the image starts. Later lines'
-              // addresses and record types are not read, so every data byte is appended in file
-              // order.
+              // Only data records (type 00) hold image bytes. Types 02 and 04 give the upper
+              // address bits of the data records after them; other records are skipped.
+              string record_type = inpit_line.Substring(7, 2);
+              if (record_type == "02") { extended_address = four_chr_HEX_string_to_int("0x" + inpit_line.Substring(9, 4)) << 4; }
+              if (record_type == "04") { extended_address = four_chr_HEX_string_to_int("0x" + inpit_line.Substring(9, 4)) << 16; }
+              if (record_type != "00") { continue; }
+              // The first data record's address decides where the image starts.
               if (line_count == 0)
               {
                  
                   Prog_start_address_hI = two_chrstring_to_byte(inpit_line.Substring(3, 2));
                   Prog_start_address_low = two_chrstring_to_byte(inpit_line.Substring(5, 2));
-                  Prog_start_address = Firmware_Programmer.four_chr_HEX_string_to_int("0x" + inpit_line.Substring(3, 4));
+                  Prog_start_address = extended_address + Firmware_Programmer.four_chr_HEX_string_to_int("0x" + inpit_line.Substring(3, 4));
 
                   
                         if (Prog_start_address > 0)
@@ -142,18 +148,16 @@ namespace Nephlometer_OEM
                           if (Prog_start_address < APP_SECTION_mem_pagesize)
                           {
                             program_load_start_page = 0;
-                            program_load_start_page_starting_point = APP_SECTION_mem_pagesize - Prog_start_address;
+                            program_load_start_page_starting_point = Prog_start_address;
                           }
                           else
                           {
                             // Example with pagesize 512 and address 0x0300 (768): rt = 1.5, so the
-                            // start is page 1 at offset 768 - 512 = 256.
+                            // start is page 1 at offset 768 - 512 = 256. Address 0x0400 gives page
+                            // 2 at offset 0.
                             float rt = (float)Prog_start_address / (float)APP_SECTION_mem_pagesize;
-                            if ((rt - (int)rt) > 0)
-                            {
-                              program_load_start_page = (int)rt;
-                              program_load_start_page_starting_point = Prog_start_address - ((int)(rt)) * APP_SECTION_mem_pagesize;
-                            }
+                            program_load_start_page = (int)rt;
+                            program_load_start_page_starting_point = Prog_start_address - ((int)(rt)) * APP_SECTION_mem_pagesize;
                           }
                         }
                         else
@@ -191,6 +195,10 @@ namespace Nephlometer_OEM
                 //get number of data types in line
                 int line_byte_count = four_chr_HEX_string_to_int("0x" + inpit_line.Substring(1, 2));
                 string unknow_byte = inpit_line.Substring(9, line_byte_count * 2).Trim();
+                // Each later record goes to its own address, so a gap in the file stays a gap.
+                int record_address = extended_address + four_chr_HEX_string_to_int("0x" + inpit_line.Substring(3, 4));
+                current_page_num = record_address / APP_SECTION_mem_pagesize;
+                current_page_adress = record_address % APP_SECTION_mem_pagesize;
 
                 for (int i = 9; i < 9 + (line_byte_count * 2); i = i + 2)
                 {
@@ -209,8 +217,8 @@ namespace Nephlometer_OEM
         /// <summary>
         /// Writes one byte at the cursor (current_page_num, current_page_adress) and advances it.
         /// The rollover happens before the write, so a byte never lands at offset pagesize.
-        /// hex_file_total_Page_use holds the last page index reached by a rollover, and callers
-        /// loop to it inclusive.
+        /// hex_file_total_Page_use holds the last page index written, and callers loop to it
+        /// inclusive.
         /// </summary>
         public void ADD_to_ROM_MAP(string inpit_byte)
         {
@@ -221,15 +229,17 @@ namespace Nephlometer_OEM
             hex_file_total_Page_use = current_page_num;
           }
 
-          // The message does not stop the write below.
-          if (current_page_num > max_system_pages + 1)
+          // A byte past the application area stops the load, so no such page is programmed.
+          if (current_page_num > max_system_pages - 1)
           {
             MessageBox.Show("Not enough memory in the device or you selects a boot loader hex file  ");
+            throw new InvalidDataException("The hex file does not fit the application area");
           }
 
 
           byte Hex_file_as_multi_inpit = (byte)four_chr_HEX_string_to_int("0x" + inpit_byte);
           Hex_file_as_multi[current_page_num, current_page_adress] = Hex_file_as_multi_inpit;
+          if (current_page_num > hex_file_total_Page_use) { hex_file_total_Page_use = current_page_num; }
          
           current_page_adress = current_page_adress + 1;
         }
@@ -485,7 +495,8 @@ namespace Nephlometer_OEM
         public void load_data_from_xml_data_file(string xml_path)
         {
           System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-AU");
-          FileStream fp = new FileStream(xml_path, FileMode.Open);
+          using (FileStream fp = new FileStream(xml_path, FileMode.Open))
+          {
           XmlTextReader reader = new XmlTextReader(fp);
           // With no resolver, external resources referenced by the file are not fetched.
           reader.XmlResolver = null;
@@ -551,9 +562,9 @@ namespace Nephlometer_OEM
 
                 if (reader.GetAttribute("id") == "eeprom")
                 {
-                  Program_mem_start = four_chr_HEX_string_to_int(reader.GetAttribute("start"));
+                  eeprom_mem_start = four_chr_HEX_string_to_int(reader.GetAttribute("start"));
                   Print_TXT_Line(">eeprom>size>:" + reader.GetAttribute("size"));
-                  Program_mem_size = four_chr_HEX_string_to_int(reader.GetAttribute("size"));
+                  eeprom_mem_size = four_chr_HEX_string_to_int(reader.GetAttribute("size"));
 
                   int find_secion = 0;
                   // Stops after the first memory-segment, so EEPROM must come first under this
@@ -630,6 +641,7 @@ namespace Nephlometer_OEM
             }//node is element
           }//while
           fp.Close();
+          }
         }
 
         private void Firmware_Programmer_Load(object sender, EventArgs e)
@@ -698,6 +710,8 @@ namespace Nephlometer_OEM
           stopWatch2.Start();
 
           int max_pages = APP_SECTION_mem_size / APP_SECTION_mem_pagesize;
+          // The page index goes out as a single byte, so an image past page 255 is not sent.
+          if (hex_file_total_Page_use > 255) { throw new InvalidDataException("The boot loader takes at most 256 pages"); }
           current_programing_page = 0;
           Print_TXT_Line("Programing started...");
           // Total bytes to send: (last page index + 1) × pagesize, e.g. 3 × 512 = 1536.
@@ -721,7 +735,6 @@ namespace Nephlometer_OEM
             // Any reply other than 56 moves on to the next page without sending this one.
             if (serial_bl_mode == 56)
             {
-              // The page index goes out as a single byte, so index 256 is sent as 0.
               Public_Class.one_wire_byte_tx((byte)r);
               Public_Class.Timer_delay(100);
 
@@ -1020,8 +1033,8 @@ namespace Nephlometer_OEM
             string[] print_data = filetype[filetype.Length - 1].Split('.');
             comboBox1.Items.Add(print_data[0]);
           }
-          // Needs at least two files in the folder; index 1 is the second file listed.
-          comboBox1.Text = comboBox1.Items[1].ToString();
+          // Needs at least one file in the folder; the first one listed is selected.
+          comboBox1.Text = comboBox1.Items[0].ToString();
         }
 
         private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
@@ -1031,10 +1044,9 @@ namespace Nephlometer_OEM
             Print_TXT_Line("Device Selected - " + comboBox1.Text);
             xml_data_filePath = xml_files_folder + "\\" + comboBox1.Text + ".xml";
             load_data_from_xml_data_file(xml_data_filePath);
-            // Runs before textBox2 is cleared below, so it tests the previous hex path.
-            if (textBox2.Text != "" && comboBox1.Text != "Set Devise CPU")
-            { group_step2.Enabled = true; }
+            // A new device needs its own hex file, so Connect waits until one is chosen.
             textBox2.Text = "";
+            group_step2.Enabled = false;
             Print_TXT_Line("Please Select a hex file - ");
           }
 
@@ -1129,6 +1141,8 @@ namespace Nephlometer_OEM
         /// </summary>
         private void Firmware_Programmer_FormClosing(object sender, FormClosingEventArgs e)
         {
+          // Load paused the normal receive path; it reads the line again once this closes.
+          Public_Class.pause_nomal_rx = 0;
           try
           {
             Public_Class.comm_port.Close();
