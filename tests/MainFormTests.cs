@@ -81,6 +81,24 @@ public class MainFormTests
             Assert.Equal("Turbidity_Sensor", Public_Class.Current_SET_device);
             Assert.Equal(1, Public_Class.Current_SET_device_act);
             Assert.True(form.IsDisposed);
+
+            // Tools > Select Device, twice: each time the menu waits for the selector's answer.
+            int answered = 0;
+            var user = new Timer { Interval = 100 };
+            user.Tick += (s, e) =>
+            {
+                foreach (SelectDevice child in Ui.Main.MdiChildren.OfType<SelectDevice>())
+                {
+                    Ui.Field<ListBox>(child, "listBox1").SelectedItem = "Turbidity_Sensor";
+                    Ui.Field<Button>(child, "button1").PerformClick();
+                    answered++;
+                }
+            };
+            user.Start();
+            Ui.Call(Ui.Main, "setDeviseToolStripMenuItem_Click", null, null);
+            Ui.Call(Ui.Main, "setDeviseToolStripMenuItem_Click", null, null);
+            user.Stop();
+            Assert.Equal(2, answered);
         });
     }
 
@@ -105,37 +123,4 @@ public class MainFormTests
         });
     }
 
-    [Fact]
-    public void Start_runs_SelectDevice_then_Set_Device_Settings_then_enables_the_tools()
-    {
-        Ui.Run(() =>
-        {
-            Public_Class.Current_SET_device = null;
-            // Answers each form as a user would while the wizard waits for it.
-            var user = new Timer { Interval = 100 };
-            user.Tick += (s, e) =>
-            {
-                foreach (Form child in Ui.Main.MdiChildren)
-                {
-                    if (child is SelectDevice)
-                    {
-                        Ui.Field<ListBox>(child, "listBox1").SelectedItem = "Turbidity_Sensor";
-                        Ui.Field<Button>(child, "button1").PerformClick();
-                    }
-                    if (child is Set_Device_Settings)
-                    {
-                        Ui.Field<ComboBox>(child, "comboBox1").Text = "ttyNONE";
-                        Ui.Field<Button>(child, "button1").PerformClick();
-                    }
-                }
-            };
-            user.Start();
-            Ui.Field<ToolStripButton>(Ui.Main, "toolStripButton1").PerformClick();
-            user.Stop();
-            Assert.Equal("Turbidity_Sensor", Ui.Main.Text);
-            Assert.True(Ui.Field<ToolStripMenuItem>(Ui.Main, "calibrationsToolStripMenuItem").Enabled);
-            Assert.True(Ui.Field<ToolStripMenuItem>(Ui.Main, "firmwareProgrammingToolStripMenuItem").Enabled);
-            Assert.Equal("ttyNONE", Public_Class.Port);
-        });
-    }
 }

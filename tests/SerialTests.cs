@@ -109,6 +109,53 @@ public class SerialTests : IClassFixture<SerialTests.Sensor>
         return Regex.Match(File.ReadAllText(Path.Combine(Sensor.Stubs, "sensor_memory.txt")), pattern).Groups[1].Value;
     }
 
+    /// <summary>Runs Start, answering Select Device with the device and Set Device Settings with
+    /// the port as a user would while the wizard waits for each.</summary>
+    static void Start(string port)
+    {
+        var user = new Timer { Interval = 100 };
+        user.Tick += (s, e) =>
+        {
+            foreach (Form child in Ui.Main.MdiChildren)
+            {
+                if (child is SelectDevice)
+                {
+                    Ui.Field<ListBox>(child, "listBox1").SelectedItem = "Turbidity_Sensor";
+                    Ui.Field<Button>(child, "button1").PerformClick();
+                }
+                if (child is Set_Device_Settings)
+                {
+                    Ui.Field<ComboBox>(child, "comboBox1").Text = port;
+                    Ui.Field<Button>(child, "button1").PerformClick();
+                }
+            }
+        };
+        user.Start();
+        Ui.Field<ToolStripButton>(Ui.Main, "toolStripButton1").PerformClick();
+        user.Stop();
+    }
+
+    [Fact]
+    public void Start_runs_SelectDevice_then_Set_Device_Settings_then_connects_and_enables_the_tools()
+    {
+        Ui.Run(() =>
+        {
+            ToolStripMenuItem calibrations = Ui.Field<ToolStripMenuItem>(Ui.Main, "calibrationsToolStripMenuItem");
+            ToolStripMenuItem firmware = Ui.Field<ToolStripMenuItem>(Ui.Main, "firmwareProgrammingToolStripMenuItem");
+            // A port that does not open leaves the tools off.
+            Start("ttyNONE");
+            Assert.Equal("Turbidity_Sensor", Ui.Main.Text);
+            Assert.Equal("ttyNONE", Public_Class.Port);
+            Assert.False(calibrations.Enabled);
+            Assert.False(firmware.Enabled);
+            Start(sensor.Port);
+            Assert.True(Public_Class.comm_port.IsOpen);
+            Assert.True(calibrations.Enabled);
+            Assert.True(firmware.Enabled);
+            Ui.Call(Ui.Main, "disconnectToolStripMenuItem_Click", null, EventArgs.Empty);
+        });
+    }
+
     [Fact]
     public void Connect_disconnect_opens_and_closes_the_sensors_line()
     {

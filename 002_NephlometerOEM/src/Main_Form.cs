@@ -46,9 +46,9 @@ namespace Nephlometer_OEM
             SelectDevice SelectDeviceForm = new SelectDevice();
             SelectDeviceForm.MdiParent = this;
 
+            // Cleared first, so the wait below lasts until this selector is answered.
+            Public_Class.Current_SET_device_act = 0;
             SelectDeviceForm.Show();
-            // Current_SET_device_act is not reset here, so after one selection later calls pass
-            // straight through this wait.
             while (  Public_Class.Current_SET_device_act == 0)
             {
                 System.Windows.Forms.Application.DoEvents();
@@ -186,7 +186,8 @@ namespace Nephlometer_OEM
             // rather than seeing one left over from an earlier run.
             Public_Class.Current_SET_device_act = 0;
            try{ 
-            Public_Class.Connect_disconnect(false);
+            // Closes the port and puts the menus in the disconnected state.
+            disconnectToolStripMenuItem_Click(null, EventArgs.Empty);
             SelectDevice SelectDeviceForm = new SelectDevice();
             SelectDeviceForm.MdiParent = this;
 
@@ -198,7 +199,7 @@ namespace Nephlometer_OEM
                 System.Windows.Forms.Application.DoEvents();
             }
             // A null device means no device was chosen, so the settings step and reconnect are
-            // skipped and menus stay as they were.
+            // skipped and the menus stay disconnected.
             if (Public_Class.Current_SET_device != null)
             {
                 this.Text = Public_Class.Current_SET_device;
@@ -220,8 +221,12 @@ namespace Nephlometer_OEM
                 toolStripMenuItem2.Enabled = true;
                 oEMCalibrationPressureToolStripMenuItem.Enabled = true;
                 // Reconnects only after the settings form has signalled completion, so the port
-                // opens with the new settings.
-                Public_Class.Connect_disconnect(true);
+                // opens with the new settings. A port that does not open puts the menus back in
+                // the disconnected state.
+                if (Public_Class.Connect_disconnect(true) != 1)
+                {
+                    disconnectToolStripMenuItem_Click(null, EventArgs.Empty);
+                }
             }
            }
            catch (Exception xx)
