@@ -175,6 +175,10 @@ public class SerialTests : IClassFixture<SerialTests.Sensor>
     {
         Ui.Run(() =>
         {
+            // A com command on a closed port fails, and normal reception is not left paused.
+            Public_Class.comm_port.Close();
+            Public_Class.Command_exe("com", "0");
+            Assert.Equal(0, Public_Class.pause_nomal_rx);
             TextBox log = Connect();
             // "0" is command byte 48, answered with the firmware version line; "w" is 119, the
             // status line. Twenty replies make the pane scroll.

@@ -269,11 +269,12 @@ namespace Nephlometer_OEM
                 {
                     comm_port.ReadExisting();
                 }
-                // If the write throws, the catch skips this line, so pause_nomal_rx stays 1.
                 pause_nomal_rx = 0;
             }
             catch (Exception ex)
             {
+                // A failed write resumes normal reception too.
+                pause_nomal_rx = 0;
                 OutPutWindow("application Error " + ex.Message.ToString());
             }
         }
