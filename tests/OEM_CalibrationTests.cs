@@ -58,6 +58,9 @@ public class OEM_CalibrationTests
             bottom.Text = "200"; top.Text = "900"; offset.Text = "123"; slew.Checked = true; line.Text = "4800,7,E,1"; cell.Value = "1.25";
             Ui.Answering(file, new[] { "Save" }, () => Ui.Call(form, "button19_Click", null, EventArgs.Empty));
             Assert.True(File.Exists(file));
+            // A cancelled save leaves the file as it was.
+            offset.Text = "999";
+            Ui.Answering(file, new[] { "Cancel" }, () => Ui.Call(form, "button19_Click", null, EventArgs.Empty));
 
             bottom.Text = "0"; top.Text = "0"; offset.Text = "0"; slew.Checked = false; line.Text = ""; cell.Value = "1";
             // Open the file, close the import summary, decline sending it to the sensor.
@@ -76,7 +79,8 @@ public class OEM_CalibrationTests
         Ui.Run(() =>
         {
             OEM_Calibration form = Open();
-            C<TextBox>(form, "textBox4").Text = "100";
+            // The range maximum as Get data shows it, rounded to two decimals.
+            C<TextBox>(form, "textBox4").Text = "100.4";
             Ui.Call(form, "button43_Click", null, EventArgs.Empty);
             Assert.True(C<GroupBox>(form, "groupBox51").Visible);
             // Each point: the standard's NTU and the NTU the runtime poll shows in label91 for it.
@@ -88,12 +92,12 @@ public class OEM_CalibrationTests
             }
             Assert.Equal(new[] { "5>4", "50>50" }, C<ListBox>(form, "listBox1").Items.Cast<string>());
             Ui.Answering(null, new[] { "Yes" }, () => Ui.Call(form, "button48_Click", null, EventArgs.Empty));
-            // Range 0-100 in 16 steps of 6: 1.25 at a reading of 4, back to 1 from 50 on; the
-            // last row, past the 15 the fix rewrites, keeps its 1.
+            // Range 0-100 in 16 steps of 7, so the last row reaches past 100: 1.25 at a reading
+            // of 4, back to 1 from 50 on; the last row, past the 15 the fix rewrites, keeps its 1.
             DataGridView grid = C<DataGridView>(form, "dataGridView6");
-            double[] expected = { 1, 1.239, 1.207, 1.174, 1.141, 1.109, 1.076, 1.043, 1.011, 1, 1, 1, 1, 1, 1, 1 };
+            double[] expected = { 1, 1.234, 1.196, 1.158, 1.12, 1.082, 1.043, 1.005, 1, 1, 1, 1, 1, 1, 1, 1 };
             Assert.Equal(expected, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToDouble(r.Cells[1].Value)));
-            Assert.Equal("90", grid.Rows[15].Cells[0].Value.ToString());
+            Assert.Equal("105", grid.Rows[15].Cells[0].Value.ToString());
             form.Close();
         });
     }
@@ -128,10 +132,17 @@ public class OEM_CalibrationTests
         Ui.Run(() =>
         {
             OEM_Calibration form = Open();
-            C<ComboBox>(form, "comboBox28").Text = "1000";
             CheckBox polling = C<CheckBox>(form, "checkBox26");
-            polling.Checked = true;
             Timer timer = C<Timer>(form, "Get_Runtime_data_timer");
+            // A blank interval keeps the timer's own, and the sending controls are locked.
+            C<ComboBox>(form, "comboBox28").Text = "";
+            Assert.True(C<Button>(form, "button33").Enabled);
+            polling.Checked = true;
+            Assert.True(timer.Enabled);
+            Assert.False(C<Button>(form, "button33").Enabled);
+            polling.Checked = false;
+            C<ComboBox>(form, "comboBox28").Text = "1000";
+            polling.Checked = true;
             Assert.True(timer.Enabled);
             Ui.Call(form, "Get_Runtime_data_timer_Tick", timer, EventArgs.Empty);
             Assert.False(polling.Checked);

@@ -323,6 +323,11 @@ public class SerialTests : IClassFixture<SerialTests.Sensor>
             polls = sensor.Printed("frame 77:");
             Ui.WaitFor(() => false, 1500);
             Assert.Equal(polls, sensor.Printed("frame 77:"));
+            // A blank interval keeps the timer's interval, and the polls go on.
+            Ui.Field<ComboBox>(form, "comboBox2").Text = "";
+            status.Checked = true;
+            Assert.True(Ui.WaitFor(() => sensor.Printed("frame 77:") >= polls + 2));
+            status.Checked = false;
             CloseAndDisconnect(form);
         });
     }

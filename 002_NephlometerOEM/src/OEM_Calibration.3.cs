@@ -20,10 +20,10 @@ namespace Nephlometer_OEM
                 if (checkBox4.Checked)
                 {
                     Int32 set_interval;
-                    // TryParse leaves 0 on bad input, and a zero or negative Interval throws. That
-                    // exception is caught below and treated as a comm error, which disconnects.
+                    // TryParse leaves 0 on bad input; the timer then keeps its interval, since a
+                    // zero or negative Interval throws.
                     Int32.TryParse(comboBox1.Text.Trim(), out set_interval);
-                    Get_Runtime_data_timer.Interval = set_interval;
+                    if (set_interval > 0) { Get_Runtime_data_timer.Interval = set_interval; }
                     this.Get_Runtime_data_timer.Enabled = true;
 
                     groupBox1.Enabled = false;
@@ -77,11 +77,11 @@ namespace Nephlometer_OEM
             { }
 
             // The interval is only re-read on ticks where the progress block above threw. An
-            // unparsable combo text gives 0, and assigning 0 to a WinForms Timer.Interval throws
-            // ArgumentOutOfRangeException.
+            // unparsable combo text gives 0, and the timer then keeps its interval, since
+            // assigning 0 to a WinForms Timer.Interval throws ArgumentOutOfRangeException.
             Int32 set_interval;
             Int32.TryParse(comboBox2.Text.Trim(), out set_interval);
-            get_status_data_timer.Interval = set_interval;
+            if (set_interval > 0) { get_status_data_timer.Interval = set_interval; }
 
             if (checkBox14.Checked == true)
             {
@@ -995,8 +995,9 @@ namespace Nephlometer_OEM
             if (checkBox26.Checked)
             {
                 Int32 set_interval;
+                // An empty or unparsable text gives 0, and the timer keeps its interval.
                 Int32.TryParse(comboBox28.Text.Trim(), out set_interval);
-                Get_Runtime_data_timer.Interval = set_interval;
+                if (set_interval > 0) { Get_Runtime_data_timer.Interval = set_interval; }
                 this.Get_Runtime_data_timer.Enabled = true;
            
 

@@ -63,7 +63,8 @@ namespace Nephlometer_OEM
            }
            catch
            {
-               return "error";
+               // A failed read goes to the caller's comm error handling.
+               throw;
            }
         }
         private void button40_Click(object sender, EventArgs e)// reading SN
@@ -113,11 +114,11 @@ namespace Nephlometer_OEM
         {
             try
             {
-             if (textBox7.Text.Trim().Length < 7)
+             if (textBox7.Text.Trim().Length <= 7)
              {
                  int sn_holder = 0;
                  Int32.TryParse(textBox7.Text.Trim(), out sn_holder);
-                 if (sn_holder > 1 && sn_holder < 9999999)
+                 if (sn_holder >= 1 && sn_holder <= 9999999)
                  {
                      textBox7.BackColor = Color.Green;
                  }
@@ -144,11 +145,11 @@ namespace Nephlometer_OEM
         {
             try
             {
-                if (textBox29.Text.Trim().Length < 7)
+                if (textBox29.Text.Trim().Length <= 7)
                 {
                     Int32 pw_holder = 0;
                     Int32.TryParse(textBox29.Text.Trim(), out pw_holder);
-                    if (pw_holder > 1 && pw_holder < 9999999)
+                    if (pw_holder >= 1 && pw_holder <= 9999999)
                     {
                         textBox29.BackColor = Color.Green;
                     }
@@ -213,12 +214,12 @@ namespace Nephlometer_OEM
                 SET_automatic_analoge_reset();
                 Print_TXT_Line("Setting up of analog power and zero tracking - done");
                 zero_tracking_reset();
+                button8.BackColor = Color.Honeydew;
             }
             catch (Exception)
             {
                 on_comm_error_disconnect_calibration();
             }
-            button8.BackColor = Color.Honeydew;
             enable_or_disable_gui_for_buzzy(true);
         }
 
@@ -321,7 +322,7 @@ namespace Nephlometer_OEM
             Int32.TryParse(comboBox10.Text.Trim(), out results);
             if (results >= 16)
             {
-                Int32 table_incriment = (Int32)(results /16);
+                Int32 table_incriment = (Int32)((results / 15.0) + 1);
                 textBox16.Text = table_incriment.ToString();
                 dataGridView6.Rows.Clear();
                 for (Int32 i = 0; i < 16;i++ )
@@ -472,8 +473,9 @@ namespace Nephlometer_OEM
                  textBox18.Text = dat.Trim();
                  Print_TXT_Line(dat.Trim());
              }
-             catch
+             catch (Exception f)
              {
+                 Print_TXT_Line("Error - " + f.Message);
              }
              enable_or_disable_gui_for_buzzy(true);
          }

@@ -1060,19 +1060,26 @@ namespace Nephlometer_OEM
         private void button45_Click(object sender, EventArgs e)
         {
             this.alart_calibration_GUI_sync(true);
-            this.multi_point_fix("high", int.Parse(this.textBox66.Text.Trim()));
+            // The box may hold the sensor's rounded decimal; a blank or bad text gives 0.
+            double max_calpoint;
+            double.TryParse(this.textBox66.Text.Trim(), out max_calpoint);
+            this.multi_point_fix("high", (int)max_calpoint);
         }
 
         private void button44_Click(object sender, EventArgs e)
         {
             this.alart_calibration_GUI_sync(true);
-            this.multi_point_fix("mid", int.Parse(this.textBox8.Text.Trim()));
+            double max_calpoint;
+            double.TryParse(this.textBox8.Text.Trim(), out max_calpoint);
+            this.multi_point_fix("mid", (int)max_calpoint);
         }
 
         private void button43_Click(object sender, EventArgs e)
         {
             this.alart_calibration_GUI_sync(true);
-            this.multi_point_fix("low", int.Parse(this.textBox4.Text.Trim()));
+            double max_calpoint;
+            double.TryParse(this.textBox4.Text.Trim(), out max_calpoint);
+            this.multi_point_fix("low", (int)max_calpoint);
         }
 
         private void button46_Click(object sender, EventArgs e)

@@ -236,9 +236,8 @@ namespace Nephlometer_OEM
         }
 
         /// <summary>
-        /// Announces a 4-byte payload but then writes the test value as decimal text followed by
-        /// the port's newline string, not as raw bytes. The four bytes worked out below are only
-        /// printed in the log.
+        /// Announces a 4-byte payload and sends the test value as those four bytes, most
+        /// significant first, then prints them in the log.
         /// </summary>
         public void Test_Vout()
         {
@@ -270,9 +269,14 @@ namespace Nephlometer_OEM
                 byte_2 = (byte)((test_value >> 16) & 0XFF);
                 byte_1 = (byte)((test_value >> 8) & 0XFF);
                 byte_0 = (byte)(test_value & 0XFF);
-                // SerialPort.WriteLine encodes the text with the port's Encoding and appends its
-                // NewLine setting.
-                Public_Class.comm_port.WriteLine(test_value.ToString());
+                Public_Class.one_wire_byte_tx(byte_3);
+                Public_Class.Timer_delay(50);
+                Public_Class.one_wire_byte_tx(byte_2);
+                Public_Class.Timer_delay(50);
+                Public_Class.one_wire_byte_tx(byte_1);
+                Public_Class.Timer_delay(50);
+                Public_Class.one_wire_byte_tx(byte_0);
+                Public_Class.Timer_delay(50);
                 byte_list = byte_3.ToString() + " - " + byte_2.ToString() + " - " + byte_1.ToString() + " - " + byte_0.ToString();
                 Print_TXT_Line(test_value.ToString());
                 Print_TXT_Line(byte_list);
@@ -659,9 +663,8 @@ namespace Nephlometer_OEM
             // The text before the bar is only the label shown in the dialog; the pattern after it
             // limits the listed files to .cfg.
             saveFileDialog1.Filter = "QuariZo NEPOEM Calibrated Data File | *.cfg";
-            // The dialog result is not checked; only the file name below decides whether anything
-            // gets written.
-            saveFileDialog1.ShowDialog();
+            // A cancelled dialog writes nothing, though FileName still holds an earlier choice.
+            if (saveFileDialog1.ShowDialog() != DialogResult.OK) { return; }
             string filename = saveFileDialog1.FileName.ToString();
 
             // An empty name means no file was chosen, so nothing is written.
@@ -670,8 +673,10 @@ namespace Nephlometer_OEM
 
 
                 // This constructor overwrites an existing file rather than appending to it. Close
-                // at the end flushes the buffered text to disk.
-                System.IO.StreamWriter cal_save_file = new System.IO.StreamWriter(filename);
+                // at the end flushes the buffered text to disk; an exception on the way, such as
+                // a null cell, still closes the file when it leaves the using block.
+                using (System.IO.StreamWriter cal_save_file = new System.IO.StreamWriter(filename))
+                {
                 string tmp;
                 // UTC time, written in the thread culture's date format.
                 tmp = "CFG_export_date = " + DateTime.UtcNow.ToString();
@@ -964,9 +969,8 @@ namespace Nephlometer_OEM
                     tmp = "Input_Stage_Linearization_Comp_LOW_RANGE_row_" + i.ToString() + "=" + tmp_d;
                     cal_save_file.WriteLine(tmp);
                 }
-                // Close flushes and releases the file. An exception thrown earlier, such as a null
-                // cell, leaves the file partly written and still open.
                 cal_save_file.Close();
+                }
                 Print_TXT_Line("Save data to QuariZo NEPOEM calibration Data File " + filename);
             }
 

@@ -20,7 +20,7 @@ class SensorStandIn
     // completes its request.
     const int ReplyDelay = 100;
     // A command's payload is as long as the program lays it out (senders in OEM_Calibration;
-    // 205 to 207, and 202 with its text line, vary in length). A command not listed here takes
+    // 205 to 207 vary in length). A command not listed here takes
     // its payload until the line has been quiet this long.
     const int Quiet = 300;
     static readonly Dictionary<int, int> PayloadLength = new Dictionary<int, int>
@@ -28,7 +28,7 @@ class SensorStandIn
         { 20, 1 }, { 21, 9 }, { 97, 4 }, { 99, 5 }, { 112, 2 }, { 116, 2 },
         { 120, 1 }, { 121, 1 }, { 122, 1 }, { 123, 14 }, { 124, 70 }, { 125, 13 }, { 126, 20 }, { 127, 20 },
         { 128, 4 }, { 129, 42 }, { 130, 4 }, { 131, 3 }, { 132, 3 }, { 133, 9 }, { 134, 0 }, { 135, 1 },
-        { 200, 20 }, { 201, 20 }, { 203, 2 }, { 204, 0 },
+        { 200, 20 }, { 201, 20 }, { 202, 6 }, { 203, 2 }, { 204, 0 },
     };
 
     static BlockingCollection<int> received = new BlockingCollection<int>();
