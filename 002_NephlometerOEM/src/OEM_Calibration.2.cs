@@ -590,25 +590,28 @@ namespace Nephlometer_OEM
                     Public_Class.one_wire_byte_tx((byte)(8));
                 }
 
-            }
-            // This check runs even when no acknowledge came, so the wait below can start without a
-            // wipe command having been sent.
-            if (this.comboBox6.Text.Trim() == "Return_Wipe#1" || this.comboBox6.Text.Trim() == "Return_Wipe#2" || this.comboBox6.Text.Trim() == "Single_direction_Wipe" || this.comboBox6.Text.Trim() == "Scrub_wipe")
-            {
-                Print_TXT_Line("Wiping (cleaning optic) is in process. Please wait…..");
-                // wait until motor wiping is over
-                read_byte = 2;
-                // The loop ends as soon as any byte is waiting on the port, and that byte is left
-                // unread. There is no timeout, so if the sensor never sends a byte, the loop never
-                // ends. DoEvents keeps the form responsive while it spins.
-                while (read_byte == 2)
+                // The wait runs only once the wipe command has been acknowledged and sent.
+                if (this.comboBox6.Text.Trim() == "Return_Wipe#1" || this.comboBox6.Text.Trim() == "Return_Wipe#2" || this.comboBox6.Text.Trim() == "Single_direction_Wipe" || this.comboBox6.Text.Trim() == "Scrub_wipe")
                 {
-                    if (Public_Class.comm_port.BytesToRead > 0)
-                    { read_byte = 0; }
-                    Application.DoEvents();
-                }
-                Print_TXT_Line("Wiping has completed successfully.");
+                    Print_TXT_Line("Wiping (cleaning optic) is in process. Please wait…..");
+                    // wait until motor wiping is over
+                    read_byte = 2;
+                    // The loop ends as soon as any byte is waiting on the port, and that byte is
+                    // left unread. A sensor that sends nothing for a minute ends it with a
+                    // TimeoutException, which the callers handle as a comm error. DoEvents keeps
+                    // the form responsive while it spins.
+                    DateTime wipe_end = DateTime.Now.AddMinutes(1);
+                    while (read_byte == 2)
+                    {
+                        if (Public_Class.comm_port.BytesToRead > 0)
+                        { read_byte = 0; }
+                        if (DateTime.Now > wipe_end)
+                        { throw new TimeoutException("No end of wiping from the sensor"); }
+                        Application.DoEvents();
+                    }
+                    Print_TXT_Line("Wiping has completed successfully.");
 
+                }
             }
 
         }
@@ -788,8 +791,15 @@ namespace Nephlometer_OEM
             series7.Name = "RAW";
             series7.BorderWidth = 3;
 
-            // Only slots 0–98 are plotted, and they are read after the shift. The value added on
-            // this call is not shown until the next call, so the chart runs one sample behind.
+            // The new values go into slot 99 before the shift, so slots 0–98, read after it, end
+            // with this call's sample.
+            graph_data1[99] = y_val_1;
+            graph_data2[99] = y_val_2;
+            graph_data3[99] = y_val_3;
+            graph_data4[99] = y_val_4;
+            graph_data5[99] = y_val_5;
+            graph_data6[99] = y_val_6;
+            graph_data7[99] = y_val_7;
             for (int i = 0; i < 99; i++)
             {
                 graph_data1[i] = graph_data1[i + 1];
@@ -809,13 +819,6 @@ namespace Nephlometer_OEM
                 series7.Points.AddXY(i, graph_data7[i]);
 
             }
-            graph_data1[99] = y_val_1;
-            graph_data2[99] = y_val_2;
-            graph_data3[99] = y_val_3;
-            graph_data4[99] = y_val_4;
-            graph_data5[99] = y_val_5;
-            graph_data6[99] = y_val_6;
-            graph_data7[99] = y_val_7;
             chart1.Series.Add(series1);
             chart1.Series.Add(series2);
             chart1.Series.Add(series3);
