@@ -119,7 +119,10 @@ namespace Nephlometer_OEM
             }
             else if (button1.Text == "Disconnect")
             {
-                
+                // Polling stops with the connection.
+                Read_on_off = false;
+                Read_timer.Enabled = false;
+                button3.Text = "Start";
                 button2.Enabled = false;
                 panel1.Enabled = false;
                 button1.Text = "Connect";
@@ -413,8 +416,8 @@ namespace Nephlometer_OEM
             label11.Text = trackBar6.Value.ToString();
         }
         /// <summary>
-        /// Read_on_off is checked after each read, so Stop takes effect at the next tick and no
-        /// further reads happen after it.
+        /// Read_on_off is checked after each read; Stop also disables the timer, so no read
+        /// follows it.
         /// </summary>
         private void Read_timer_Tick(object sender, EventArgs e)			// This function will be call by periodic Read_timer to read ADC_avg and ADC_row
         {
@@ -433,9 +436,12 @@ namespace Nephlometer_OEM
             if (Read_on_off == true)
             {
                 // The interval from comboBox1 is applied only on Stop, so a new value affects the
-                // next Start. int.Parse throws if the text is not a number.
-                Read_timer.Interval = int.Parse(comboBox1.Text.Trim());
+                // next Start. A text that is not a positive number keeps the interval.
+                int set_interval;
+                int.TryParse(comboBox1.Text.Trim(), out set_interval);
+                if (set_interval > 0) { Read_timer.Interval = set_interval; }
                 Read_on_off = false;
+                Read_timer.Enabled = false;
                 button3.Text = "Start";
 
             }
@@ -531,6 +537,7 @@ namespace Nephlometer_OEM
             // 
             // Gain_input_Combo_Box
             // 
+            this.Gain_input_Combo_Box.DropDownStyle = ComboBoxStyle.DropDownList;
             this.Gain_input_Combo_Box.FormattingEnabled = true;
             this.Gain_input_Combo_Box.Items.AddRange(new object[] {
             "1",
