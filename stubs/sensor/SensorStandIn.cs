@@ -20,8 +20,8 @@ class SensorStandIn
     // completes its request.
     const int ReplyDelay = 100;
     // A command's payload is as long as the program lays it out (senders in OEM_Calibration;
-    // 205 to 207 vary in length). A command not listed here takes
-    // its payload until the line has been quiet this long.
+    // 205 to 207 vary in length). A command not listed here takes its payload until the line
+    // has been quiet this long.
     const int Quiet = 300;
     static readonly Dictionary<int, int> PayloadLength = new Dictionary<int, int>
     {
