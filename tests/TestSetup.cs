@@ -45,9 +45,9 @@ static class Ui
     static string FindProgramDir()
     {
         string dir = AppDomain.CurrentDomain.BaseDirectory;
-        while (!Directory.Exists(Path.Combine(dir, "002_NephlometerOEM")))
+        while (!Directory.Exists(Path.Combine(dir, "Nephlometer_OEM")))
             dir = Path.GetDirectoryName(dir.TrimEnd('/', '\\'));
-        return Path.Combine(dir, "002_NephlometerOEM");
+        return Path.Combine(dir, "Nephlometer_OEM");
     }
 
     /// <summary>
