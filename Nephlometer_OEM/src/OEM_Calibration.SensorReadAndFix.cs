@@ -30,104 +30,103 @@ namespace Nephlometer_OEM
                 Public_Class.Timer_delay(600);
                 Public_Class.one_wire_byte_tx(0x66);
                 Public_Class.Timer_delay(800);
-                string str = Public_Class.comm_port.ReadLine();
-                recevied_call_data_from_sensor = str;
+                recevied_call_data_from_sensor = Public_Class.comm_port.ReadLine();
                 debug_1 = recevied_call_data_from_sensor;
                 // Every get_read_sensors_parameters lookup below reads the line stored in
                 // recevied_call_data_from_sensor, so that field must be set first.
                 textBox6.Text = get_read_sensors_parameters("d");
-                float num2 = 0f;
-                // A missing key returns "nodata", TryParse then leaves num2 at 0, and so a missing
+                float value = 0f;
+                // A missing key returns "nodata", TryParse then leaves value at 0, and so a missing
                 // flag acts like a sent 0.
-                float.TryParse(get_read_sensors_parameters("a").Trim(), out num2);
-                if (num2 == 0f)
+                float.TryParse(get_read_sensors_parameters("a").Trim(), out value);
+                if (value == 0f)
                 {
                     checkBox6.Checked = true;
                     sensor_enabeld = true;
                 }
-                if (num2 == 1f)
+                if (value == 1f)
                 {
                     checkBox6.Checked = false;
                     sensor_enabeld = false;
                 }
                 comboBox42.Text = get_read_sensors_parameters("b");
-                float.TryParse(get_read_sensors_parameters("c").Trim(), out num2);
-                if (num2 == 0f)
+                float.TryParse(get_read_sensors_parameters("c").Trim(), out value);
+                if (value == 0f)
                 {
                     checkBox7.Checked = false;
                 }
-                if (num2 == 1f)
+                if (value == 1f)
                 {
                     checkBox7.Checked = true;
                 }
-                float.TryParse(get_read_sensors_parameters("e").Trim(), out num2);
+                float.TryParse(get_read_sensors_parameters("e").Trim(), out value);
                 // Each mode value also switches tabControl6 to its tab. When "f" is 1, tabPage12
                 // wins over the tab chosen by "e".
-                if (num2 == 1f)
+                if (value == 1f)
                 {
                     radioButton4.Checked = true;
                     tabControl6.SelectedTab = tabPage9;
                 }
-                if (num2 == 2f)
+                if (value == 2f)
                 {
                     radioButton5.Checked = true;
                     tabControl6.SelectedTab = tabPage10;
                 }
-                if (num2 == 3f)
+                if (value == 3f)
                 {
                     radioButton6.Checked = true;
                     tabControl6.SelectedTab = tabPage11;
                 }
-                float.TryParse(get_read_sensors_parameters("f").Trim(), out num2);
-                if (num2 == 1f)
+                float.TryParse(get_read_sensors_parameters("f").Trim(), out value);
+                if (value == 1f)
                 {
                     radioButton7.Checked = true;
                     tabControl6.SelectedTab = tabPage12;
                 }
-                if (num2 == 0f)
+                if (value == 0f)
                 {
                     radioButton7.Checked = false;
                 }
                 // DoEvents keeps the form repainting during the long run of lookups. It also lets
                 // other UI events run in the middle of this method.
                 Application.DoEvents();
-                float num3 = 0f;
-                float.TryParse(get_read_sensors_parameters("g").Trim(), out num2);
-                float.TryParse(get_read_sensors_parameters("h").Trim(), out num3);
-                textBox70.Text = num2.ToString();
-                float.TryParse(get_read_sensors_parameters("i").Trim(), out num2);
-                float.TryParse(get_read_sensors_parameters("j").Trim(), out num3);
+                float divider = 0f;
+                float.TryParse(get_read_sensors_parameters("g").Trim(), out value);
+                float.TryParse(get_read_sensors_parameters("h").Trim(), out divider);
+                textBox70.Text = value.ToString();
+                float.TryParse(get_read_sensors_parameters("i").Trim(), out value);
+                float.TryParse(get_read_sensors_parameters("j").Trim(), out divider);
                 // Some settings arrive as a numerator and denominator pair and are shown as their
                 // quotient. For example i=3 and j=2 show 1.5.
-                textBox68.Text = (num2 / num3).ToString();
+                textBox68.Text = (value / divider).ToString();
                 textBox69.Text = get_read_sensors_parameters("k");
                 textBox71.Text = get_read_sensors_parameters("l");
-                float.TryParse(get_read_sensors_parameters("m").Trim(), out num2);
+                float.TryParse(get_read_sensors_parameters("m").Trim(), out value);
                 // The value is rounded to 2 decimal places for display. multi_point_fix later
                 // reads this box with int.Parse, so only a whole number there lets a fix start.
-                textBox66.Text = Math.Round((double) num2, 2).ToString();
+                textBox66.Text = Math.Round(value, 2).ToString();
                 Application.DoEvents();
-                float.TryParse(get_read_sensors_parameters("n").Trim(), out num2);
-                float.TryParse(get_read_sensors_parameters("o").Trim(), out num3);
-                textBox64.Text = num2.ToString();
-                float.TryParse(get_read_sensors_parameters("p").Trim(), out num2);
-                float.TryParse(get_read_sensors_parameters("q").Trim(), out num3);
-                textBox62.Text = (num2 / num3).ToString();
+                float.TryParse(get_read_sensors_parameters("n").Trim(), out value);
+                float.TryParse(get_read_sensors_parameters("o").Trim(), out divider);
+                textBox64.Text = value.ToString();
+                float.TryParse(get_read_sensors_parameters("p").Trim(), out value);
+                float.TryParse(get_read_sensors_parameters("q").Trim(), out divider);
+                textBox62.Text = (value / divider).ToString();
                 textBox63.Text = get_read_sensors_parameters("r");
                 textBox65.Text = get_read_sensors_parameters("s");
-                float.TryParse(get_read_sensors_parameters("t").Trim(), out num2);
-                textBox8.Text = Math.Round((double) num2, 2).ToString();
+                float.TryParse(get_read_sensors_parameters("t").Trim(), out value);
+                textBox8.Text = Math.Round(value, 2).ToString();
                 Application.DoEvents();
-                float.TryParse(get_read_sensors_parameters("u").Trim(), out num2);
-                float.TryParse(get_read_sensors_parameters("v").Trim(), out num3);
-                textBox55.Text = num2.ToString();
-                float.TryParse(get_read_sensors_parameters("w").Trim(), out num2);
-                float.TryParse(get_read_sensors_parameters("x").Trim(), out num3);
-                textBox53.Text = (num2 / num3).ToString();
+                float.TryParse(get_read_sensors_parameters("u").Trim(), out value);
+                float.TryParse(get_read_sensors_parameters("v").Trim(), out divider);
+                textBox55.Text = value.ToString();
+                float.TryParse(get_read_sensors_parameters("w").Trim(), out value);
+                float.TryParse(get_read_sensors_parameters("x").Trim(), out divider);
+                textBox53.Text = (value / divider).ToString();
                 textBox56.Text = get_read_sensors_parameters("y");
                 textBox54.Text = get_read_sensors_parameters("z");
-                float.TryParse(get_read_sensors_parameters("aa").Trim(), out num2);
-                textBox4.Text = Math.Round((double) num2, 2).ToString();
+                float.TryParse(get_read_sensors_parameters("aa").Trim(), out value);
+                textBox4.Text = Math.Round(value, 2).ToString();
                 Application.DoEvents();
                 comboBox34.Text = get_read_sensors_parameters("ab");
                 comboBox35.Text = get_read_sensors_parameters("ac");
@@ -135,24 +134,24 @@ namespace Nephlometer_OEM
                 comboBox36.Text = get_read_sensors_parameters("ad");
                 comboBox39.Text = get_read_sensors_parameters("af");
                 comboBox38.Text = get_read_sensors_parameters("ag");
-                float.TryParse(get_read_sensors_parameters("ah").Trim(), out num2);
-                if (num2 == 1f)
+                float.TryParse(get_read_sensors_parameters("ah").Trim(), out value);
+                if (value == 1f)
                 {
                     radioButton3.Checked = true;
                 }
-                if (num2 == 2f)
+                if (value == 2f)
                 {
                     radioButton8.Checked = true;
                 }
                 Application.DoEvents();
                 comboBox4.Text = get_read_sensors_parameters("ai");
                 comboBox5.Text = get_read_sensors_parameters("aj");
-                float.TryParse(get_read_sensors_parameters("ak").Trim(), out num2);
-                if (num2 == 0f)
+                float.TryParse(get_read_sensors_parameters("ak").Trim(), out value);
+                if (value == 0f)
                 {
                     checkBox18.Checked = false;
                 }
-                if (num2 == 1f)
+                if (value == 1f)
                 {
                     checkBox18.Checked = true;
                 }
@@ -164,49 +163,49 @@ namespace Nephlometer_OEM
                 comboBox20.Text = get_read_sensors_parameters("aq");
                 Application.DoEvents();
                 comboBox11.Text = get_read_sensors_parameters("aw");
-                float.TryParse(get_read_sensors_parameters("ax").Trim(), out num2);
-                if (num2 == 0f)
+                float.TryParse(get_read_sensors_parameters("ax").Trim(), out value);
+                if (value == 0f)
                 {
                     checkBox20.Checked = false;
                 }
-                if (num2 == 1f)
+                if (value == 1f)
                 {
                     checkBox20.Checked = true;
                 }
-                float.TryParse(get_read_sensors_parameters("ay").Trim(), out num2);
+                float.TryParse(get_read_sensors_parameters("ay").Trim(), out value);
                 // All three boxes are cleared first so that only the one matching "ay" (1, 2 or 4)
                 // ends up checked. Any other value leaves all three clear.
                 checkBox19.Checked = false;
                 checkBox21.Checked = false;
                 checkBox5.Checked = false;
-                if (num2 == 0f)
+                if (value == 0f)
                 {
                     checkBox19.Checked = false;
                     checkBox21.Checked = false;
                     checkBox5.Checked = false;
                 }
-                if (num2 == 1f)
+                if (value == 1f)
                 {
                     checkBox19.Checked = true;
                 }
-                if (num2 == 2f)
+                if (value == 2f)
                 {
                     checkBox21.Checked = true;
                 }
-                if (num2 == 4f)
+                if (value == 4f)
                 {
                     checkBox5.Checked = true;
                 }
                 // "az" picks the link type, but only when "ay" is 0, 1 or 2. The 0 case must be
-                // tested here because num2 still holds the "ay" value at this point.
-                if ((num2 == 0f) || (num2 == 1f) || (num2 == 2f))
+                // tested here because value still holds the "ay" value at this point.
+                if ((value == 0f) || (value == 1f) || (value == 2f))
                 {
-                    float.TryParse(get_read_sensors_parameters("az").Trim(), out num2);
-                    if (num2 == 0f)
+                    float.TryParse(get_read_sensors_parameters("az").Trim(), out value);
+                    if (value == 0f)
                     {
                         comboBox14.Text = "3.6V_Serial";
                     }
-                    if (num2 == 1f)
+                    if (value == 1f)
                     {
                         comboBox14.Text = "RS422";
                     }
@@ -214,224 +213,224 @@ namespace Nephlometer_OEM
                 textBox5.Text = get_read_sensors_parameters("ba");
                 textBox2.Text = get_read_sensors_parameters("bd");
                 comboBox12.Text = get_read_sensors_parameters("be");
-                float.TryParse(get_read_sensors_parameters("bb").Trim(), out num2);
-                float.TryParse(get_read_sensors_parameters("bc").Trim(), out num3);
+                float.TryParse(get_read_sensors_parameters("bb").Trim(), out value);
+                float.TryParse(get_read_sensors_parameters("bc").Trim(), out divider);
                 // Quotient of "bb" over "bc". For example bb=10 and bc=4 show 2.5.
-                num2 /= num3;
-                textBox13.Text = num2.ToString();
+                value /= divider;
+                textBox13.Text = value.ToString();
                 comboBox26.Text = get_read_sensors_parameters("bf");
-                float.TryParse(get_read_sensors_parameters("bg").Trim(), out num2);
-                if (num2 == 0f)
+                float.TryParse(get_read_sensors_parameters("bg").Trim(), out value);
+                if (value == 0f)
                 {
                     comboBox23.Text = "#,Sensor_ID,NTU,Temperature";
                 }
-                if (num2 == 1f)
+                if (value == 1f)
                 {
                     comboBox23.Text = "#,Sensor_ID,NTU,Uncompensated NTU,Temperature,CS";
                 }
-                if (num2 == 2f)
+                if (value == 2f)
                 {
                     comboBox23.Text = "#,Sensor_ID,NTU";
                 }
                 // Codes 3 and 6 have no text here, so for those codes comboBox22 keeps whatever it
                 // showed before. The same code table is used for comboBox32.
-                float.TryParse(get_read_sensors_parameters("bh").Trim(), out num2);
-                if (num2 == 0f)
+                float.TryParse(get_read_sensors_parameters("bh").Trim(), out value);
+                if (value == 0f)
                 {
                     comboBox22.Text = "1200,8,N,1";
                 }
-                if (num2 == 1f)
+                if (value == 1f)
                 {
                     comboBox22.Text = "4800,8,N,1";
                 }
-                if (num2 == 2f)
+                if (value == 2f)
                 {
                     comboBox22.Text = "9600,8,N,1";
                 }
-                if (num2 == 4f)
+                if (value == 4f)
                 {
                     comboBox22.Text = "4800,7,E,1";
                 }
-                if (num2 == 5f)
+                if (value == 5f)
                 {
                     comboBox22.Text = "9600,7,E,1";
                 }
-                if (num2 == 7f)
+                if (value == 7f)
                 {
                     comboBox22.Text = "1200,7,E,1";
                 }
-                float.TryParse(get_read_sensors_parameters("bj").Trim(), out num2);
-                comboBox47.Text = num2.ToString();
+                float.TryParse(get_read_sensors_parameters("bj").Trim(), out value);
+                comboBox47.Text = value.ToString();
                 // When "bi" is 1, "OFF" replaces the value just taken from "bj".
-                float.TryParse(get_read_sensors_parameters("bi").Trim(), out num2);
-                if (num2 == 1f)
+                float.TryParse(get_read_sensors_parameters("bi").Trim(), out value);
+                if (value == 1f)
                 {
                     comboBox47.Text = "OFF";
                 }
                 comboBox30.Text = get_read_sensors_parameters("bl");
-                float.TryParse(get_read_sensors_parameters("bk").Trim(), out num2);
-                if (num2 == 0f)
+                float.TryParse(get_read_sensors_parameters("bk").Trim(), out value);
+                if (value == 0f)
                 {
                     comboBox32.Text = "1200,8,N,1";
                 }
-                if (num2 == 1f)
+                if (value == 1f)
                 {
                     comboBox32.Text = "4800,8,N,1";
                 }
-                if (num2 == 2f)
+                if (value == 2f)
                 {
                     comboBox32.Text = "9600,8,N,1";
                 }
-                if (num2 == 4f)
+                if (value == 4f)
                 {
                     comboBox32.Text = "4800,7,E,1";
                 }
-                if (num2 == 5f)
+                if (value == 5f)
                 {
                     comboBox32.Text = "9600,7,E,1";
                 }
-                if (num2 == 7f)
+                if (value == 7f)
                 {
                     comboBox32.Text = "1200,7,E,1";
                 }
-                float.TryParse(get_read_sensors_parameters("bm").Trim(), out num2);
-                if (num2 == 0f)
+                float.TryParse(get_read_sensors_parameters("bm").Trim(), out value);
+                if (value == 0f)
                 {
                     comboBox33.Text = "#,Sensor_ID,NTU,Temperature";
                 }
-                if (num2 == 1f)
+                if (value == 1f)
                 {
                     comboBox33.Text = "#,Sensor_ID,NTU,Uncompensated NTU,Temperature,CS";
                 }
-                if (num2 == 2f)
+                if (value == 2f)
                 {
                     comboBox33.Text = "#,Sensor_ID,NTU";
                 }
-                float.TryParse(get_read_sensors_parameters("bn").Trim(), out num2);
+                float.TryParse(get_read_sensors_parameters("bn").Trim(), out value);
                 // "bn" is a character code, and the box shows the character itself, for example 44
                 // shows ",".
-                comboBox40.Text = Convert.ToChar((int) num2).ToString();
+                comboBox40.Text = Convert.ToChar((int) value).ToString();
                 comboBox41.Text = get_read_sensors_parameters("bo");
-                float.TryParse(get_read_sensors_parameters("bp").Trim(), out num2);
-                if (num2 == 0f)
+                float.TryParse(get_read_sensors_parameters("bp").Trim(), out value);
+                if (value == 0f)
                 {
                     comboBox13.Text = "Single_direction_Wipe";
                 }
-                if (num2 == 1f)
+                if (value == 1f)
                 {
                     comboBox13.Text = "Return_Wipe#1";
                 }
-                if (num2 == 2f)
+                if (value == 2f)
                 {
                     comboBox13.Text = "Return_Wipe#2";
                 }
-                if (num2 == 3f)
+                if (value == 3f)
                 {
                     comboBox13.Text = "Scrub_wipe";
                 }
                 comboBox29.Text = get_read_sensors_parameters("bs");
                 textBox17.Text = get_read_sensors_parameters("br");
-                float.TryParse(get_read_sensors_parameters("bq").Trim(), out num2);
-                if (num2 == 1f)
+                float.TryParse(get_read_sensors_parameters("bq").Trim(), out value);
+                if (value == 1f)
                 {
                     checkBox31.Checked = true;
                 }
-                if (num2 == 0f)
+                if (value == 0f)
                 {
                     checkBox31.Checked = false;
                 }
                 comboBox3.Text = get_read_sensors_parameters("bt");
-                float.TryParse(get_read_sensors_parameters("bu").Trim(), out num2);
+                float.TryParse(get_read_sensors_parameters("bu").Trim(), out value);
                 // Two keys carry one signed value: "bu" gives the negative form and "bv" the
                 // positive one. A value must be above 1 to be shown, and "bv" is checked second,
                 // so it wins when both are set.
-                if (num2 > 1f)
+                if (value > 1f)
                 {
-                    textBox37.Text = "-" + num2.ToString();
+                    textBox37.Text = "-" + value.ToString();
                 }
-                float.TryParse(get_read_sensors_parameters("bv").Trim(), out num2);
-                if (num2 > 1f)
+                float.TryParse(get_read_sensors_parameters("bv").Trim(), out value);
+                if (value > 1f)
                 {
-                    textBox37.Text = num2.ToString();
+                    textBox37.Text = value.ToString();
                 }
-                float.TryParse(get_read_sensors_parameters("bw").Trim(), out num2);
-                float.TryParse(get_read_sensors_parameters("bx").Trim(), out num3);
-                num2 /= num3;
-                textBox35.Text = num2.ToString();
-                float.TryParse(get_read_sensors_parameters("by").Trim(), out num2);
-                if (num2 > 1f)
+                float.TryParse(get_read_sensors_parameters("bw").Trim(), out value);
+                float.TryParse(get_read_sensors_parameters("bx").Trim(), out divider);
+                value /= divider;
+                textBox35.Text = value.ToString();
+                float.TryParse(get_read_sensors_parameters("by").Trim(), out value);
+                if (value > 1f)
                 {
-                    textBox41.Text = "-" + num2.ToString();
+                    textBox41.Text = "-" + value.ToString();
                 }
-                float.TryParse(get_read_sensors_parameters("bz").Trim(), out num2);
-                if (num2 > 1f)
+                float.TryParse(get_read_sensors_parameters("bz").Trim(), out value);
+                if (value > 1f)
                 {
-                    textBox41.Text = num2.ToString();
+                    textBox41.Text = value.ToString();
                 }
-                float.TryParse(get_read_sensors_parameters("ca").Trim(), out num2);
-                float.TryParse(get_read_sensors_parameters("cb").Trim(), out num3);
-                num2 /= num3;
-                textBox39.Text = num2.ToString();
-                float.TryParse(get_read_sensors_parameters("cc").Trim(), out num2);
-                if (num2 == 0f)
+                float.TryParse(get_read_sensors_parameters("ca").Trim(), out value);
+                float.TryParse(get_read_sensors_parameters("cb").Trim(), out divider);
+                value /= divider;
+                textBox39.Text = value.ToString();
+                float.TryParse(get_read_sensors_parameters("cc").Trim(), out value);
+                if (value == 0f)
                 {
                     checkBox12.Checked = false;
                 }
-                if (num2 == 1f)
+                if (value == 1f)
                 {
                     checkBox12.Checked = true;
                 }
-                float.TryParse(get_read_sensors_parameters("cd").Trim(), out num2);
-                if (num2 == 1f)
+                float.TryParse(get_read_sensors_parameters("cd").Trim(), out value);
+                if (value == 1f)
                 {
                     checkBox13.Checked = true;
                 }
-                if (num2 == 0f)
+                if (value == 0f)
                 {
                     checkBox13.Checked = false;
                 }
-                float.TryParse(get_read_sensors_parameters("ce").Trim(), out num2);
-                if (num2 == 1f)
+                float.TryParse(get_read_sensors_parameters("ce").Trim(), out value);
+                if (value == 1f)
                 {
                     checkBox29.Checked = true;
                 }
-                if (num2 == 0f)
+                if (value == 0f)
                 {
                     checkBox29.Checked = false;
                 }
-                float.TryParse(get_read_sensors_parameters("cf").Trim(), out num2);
-                if (num2 == 1f)
+                float.TryParse(get_read_sensors_parameters("cf").Trim(), out value);
+                if (value == 1f)
                 {
                     checkBox32.Checked = true;
                 }
-                if (num2 == 0f)
+                if (value == 0f)
                 {
                     checkBox32.Checked = false;
                 }
-                float.TryParse(get_read_sensors_parameters("cg").Trim(), out num2);
-                if (num2 == 1f)
+                float.TryParse(get_read_sensors_parameters("cg").Trim(), out value);
+                if (value == 1f)
                 {
                     checkBox30.Checked = true;
                 }
-                if (num2 == 0f)
+                if (value == 0f)
                 {
                     checkBox30.Checked = false;
                 }
-                float.TryParse(get_read_sensors_parameters("ch").Trim(), out num2);
-                if (num2 == 1f)
+                float.TryParse(get_read_sensors_parameters("ch").Trim(), out value);
+                if (value == 1f)
                 {
                     checkBox33.Checked = true;
                 }
-                if (num2 == 0f)
+                if (value == 0f)
                 {
                     checkBox33.Checked = false;
                 }
-                float.TryParse(get_read_sensors_parameters("ci").Trim(), out num2);
+                float.TryParse(get_read_sensors_parameters("ci").Trim(), out value);
                 // "ci" is sent in tenths and truncated to an integer. For example 125 shows 12.
-                num2 /= 10f;
-                comboBox45.Text = ((int) num2).ToString();
-                float.TryParse(get_read_sensors_parameters("cj").Trim(), out num2);
-                comboBox44.Text = ((int) num2).ToString();
+                value /= 10f;
+                comboBox45.Text = ((int) value).ToString();
+                float.TryParse(get_read_sensors_parameters("cj").Trim(), out value);
+                comboBox44.Text = ((int) value).ToString();
                 // The SET_eeprom_* calls run only after every control has been filled, so they see
                 // the imported values.
                 this.SET_eeprom_temp_option();
@@ -455,12 +454,12 @@ namespace Nephlometer_OEM
                 // and these are joined without separators until a line reading "end" arrives.
                 Public_Class.one_wire_byte_tx(0x24);
                 Public_Class.Timer_delay(200);
-                string str2 = "";
-                while ("end" != str2)
+                string line = "";
+                while ("end" != line)
                 {
                     try
                     {
-                        str2 = Public_Class.comm_port.ReadLine();
+                        line = Public_Class.comm_port.ReadLine();
                     }
                     catch
                     {
@@ -468,7 +467,7 @@ namespace Nephlometer_OEM
                         // gathered so far is still parsed.
                         break;
                     }
-                    recevied_call_data_from_sensor = recevied_call_data_from_sensor + str2;
+                    recevied_call_data_from_sensor = recevied_call_data_from_sensor + line;
                     Application.DoEvents();
                 }
                 debug_2 = recevied_call_data_from_sensor;
@@ -521,100 +520,100 @@ namespace Nephlometer_OEM
             this.textBox15.Text = this.get_read_sensors_parameters("mid_r_lin_stp");
             this.textBox14.Text = this.get_read_sensors_parameters("low_r_lin_stp");
             Application.DoEvents();
-            int num;
-            float num2 = 0f;
-            float num3 = 0f;
-            float num4 = 0f;
+            int step;
+            float ratio = 0f;
+            float value = 0f;
+            float divider = 0f;
             this.dataGridView5.Rows.Clear();
             for (int i = 0; i < 10; i++)
             {
                 // Temperature rows are labelled 0, 5, 10 … 45. These records are split with no
                 // "nodata" substitution.
-                string[] strArray = this.get_read_sensors_parameters("t_hi_cou_" + i.ToString()).Trim().Split(new char[] { '>' });
-                float.TryParse(strArray[0], out num3);
-                float.TryParse(strArray[1], out num4);
-                num2 = num3 / num4;
-                this.dataGridView5.Rows.Add(new object[] { (i * 5).ToString(), num2.ToString() });
+                string[] fields = this.get_read_sensors_parameters("t_hi_cou_" + i.ToString()).Trim().Split('>');
+                float.TryParse(fields[0], out value);
+                float.TryParse(fields[1], out divider);
+                ratio = value / divider;
+                this.dataGridView5.Rows.Add((i * 5).ToString(), ratio.ToString());
             }
             Application.DoEvents();
             this.dataGridView6.Rows.Clear();
-            // If the step text is not an integer, num stays 0 and every x label in that grid
+            // If the step text is not an integer, step stays 0 and every x label in that grid
             // becomes 0.
-            int.TryParse(this.textBox16.Text.Trim(), out num);
-            for (int j = 0; j <= 15; j++)
+            int.TryParse(this.textBox16.Text.Trim(), out step);
+            for (int i = 0; i <= 15; i++)
             {
-                string str2 = this.get_read_sensors_parameters("l_hi_cou_" + j.ToString());
-                str2 = str2.Trim();
-                if (str2 == "nodata")
+                string record = this.get_read_sensors_parameters("l_hi_cou_" + i.ToString());
+                record = record.Trim();
+                if (record == "nodata")
                 {
                     // A missing linearity point becomes "1>1>1", which gives a multiplier of 1, so
                     // no correction.
-                    str2 = "1>1>1";
+                    record = "1>1>1";
                 }
-                string[] strArray2 = str2.Split(new char[] { '>' });
-                float.TryParse(strArray2[0], out num3);
-                float.TryParse(strArray2[1], out num4);
-                num2 = num3 / num4;
-                // The high linearity grid gets 16 rows, with x equal to j times the step. For
+                string[] fields = record.Split('>');
+                float.TryParse(fields[0], out value);
+                float.TryParse(fields[1], out divider);
+                ratio = value / divider;
+                // The high linearity grid gets 16 rows, with x equal to i times the step. For
                 // example a step of 40 gives 0, 40 … 600.
-                this.dataGridView6.Rows.Add(new object[] { (j * num).ToString(), num2.ToString() });
+                this.dataGridView6.Rows.Add((i * step).ToString(), ratio.ToString());
             }
             Application.DoEvents();
             this.dataGridView7.Rows.Clear();
-            for (int k = 0; k < 10; k++)
+            for (int i = 0; i < 10; i++)
             {
-                string[] strArray3 = this.get_read_sensors_parameters("t_mid_cou_" + k.ToString()).Trim().Split(new char[] { '>' });
-                float.TryParse(strArray3[0], out num3);
-                float.TryParse(strArray3[1], out num4);
-                num2 = num3 / num4;
-                this.dataGridView7.Rows.Add(new object[] { (k * 5).ToString(), num2.ToString() });
+                string[] fields = this.get_read_sensors_parameters("t_mid_cou_" + i.ToString()).Trim().Split('>');
+                float.TryParse(fields[0], out value);
+                float.TryParse(fields[1], out divider);
+                ratio = value / divider;
+                this.dataGridView7.Rows.Add((i * 5).ToString(), ratio.ToString());
             }
             Application.DoEvents();
             this.dataGridView8.Rows.Clear();
-            int.TryParse(this.textBox15.Text.Trim(), out num);
-            // 0x15 is 21, so the mid grid gets 22 rows.
-            for (int m = 0; m <= 0x15; m++)
+            int.TryParse(this.textBox15.Text.Trim(), out step);
+            // The mid grid gets 22 rows.
+            for (int i = 0; i <= 21; i++)
             {
-                string str3 = this.get_read_sensors_parameters("l_mid_cou_" + m.ToString());
-                str3 = str3.Trim();
-                if (str3 == "nodata")
+                string record = this.get_read_sensors_parameters("l_mid_cou_" + i.ToString());
+                record = record.Trim();
+                if (record == "nodata")
                 {
-                    str3 = "1>1>1";
+                    record = "1>1>1";
                 }
-                string[] strArray4 = str3.Split(new char[] { '>' });
-                float.TryParse(strArray4[0], out num3);
-                float.TryParse(strArray4[1], out num4);
-                num2 = num3 / num4;
-                this.dataGridView8.Rows.Add(new object[] { (m * num).ToString(), num2.ToString() });
+                string[] fields = record.Split('>');
+                float.TryParse(fields[0], out value);
+                float.TryParse(fields[1], out divider);
+                ratio = value / divider;
+                this.dataGridView8.Rows.Add((i * step).ToString(), ratio.ToString());
             }
             Application.DoEvents();
             this.dataGridView9.Rows.Clear();
-            for (int n = 0; n < 10; n++)
+            for (int i = 0; i < 10; i++)
             {
-                string[] strArray5 = this.get_read_sensors_parameters("t_low_cou_" + n.ToString()).Trim().Split(new char[] { '>' });
-                float.TryParse(strArray5[0], out num3);
-                float.TryParse(strArray5[1], out num4);
-                num2 = num3 / num4;
-                this.dataGridView9.Rows.Add(new object[] { (n * 5).ToString(), num2.ToString() });
+                string[] fields = this.get_read_sensors_parameters("t_low_cou_" + i.ToString()).Trim().Split('>');
+                float.TryParse(fields[0], out value);
+                float.TryParse(fields[1], out divider);
+                ratio = value / divider;
+                this.dataGridView9.Rows.Add((i * 5).ToString(), ratio.ToString());
             }
             Application.DoEvents();
             this.dataGridView10.Rows.Clear();
-            int.TryParse(this.textBox14.Text.Trim(), out num);
-            // 0x33 is 51, so the low grid gets 52 rows. make_comp_table reads only the first
-            // comp_table_size rows of each grid.
-            for (int num6 = 0; num6 <= 0x33; num6++)
+            int.TryParse(this.textBox14.Text.Trim(), out step);
+            // The low grid gets 52 rows. make_comp_table reads only the first comp_table_size
+            // rows of each grid.
+            for (int i = 0; i <= 51; i++)
             {
-                string str4 = this.get_read_sensors_parameters("l_low_cou_" + num6.ToString());
-                str4 = str4.Trim();
-                if (str4 == "nodata")
+                string record = this.get_read_sensors_parameters("l_low_cou_" + i.ToString());
+                record = record.Trim();
+                if (record == "nodata")
                 {
-                    str4 = "1>1>1";
+                    record = "1>1>1";
                 }
-                string[] strArray6 = str4.Split(new char[] { '>' });
-                float.TryParse(strArray6[0], out num3);
-                float.TryParse(strArray6[1], out num4);
-                num2 = num3 / num4;
-                this.dataGridView10.Rows.Add(new object[] { (num6 * num).ToString(), num2.ToString() });
+                string[] fields = record.Split('>');
+                float.TryParse(fields[0], out value);
+                float.TryParse(fields[1], out divider);
+                ratio = value / divider;
+                this.dataGridView10.Rows.Add((i * step).ToString(), ratio.ToString());
             }
         }
 
@@ -627,18 +626,18 @@ namespace Nephlometer_OEM
         {
             try
             {
-                string[] strArray = this.recevied_call_data_from_sensor.Trim().Split(new char[] { ',' });
+                string[] pairs = this.recevied_call_data_from_sensor.Trim().Split(',');
                 Application.DoEvents();
                 int index = 0;
-                while (index < strArray.Length)
+                while (index < pairs.Length)
                 {
-                    string[] strArray2 = strArray[index].Trim().Split(new char[] { '=' });
-                    if (strArray2[0].Trim() != parameter_name.Trim())
+                    string[] name_value = pairs[index].Trim().Split('=');
+                    if (name_value[0].Trim() != parameter_name.Trim())
                     {
                         index++;
                         continue;
                     }
-                    return strArray2[1].Trim();
+                    return name_value[1].Trim();
                 }
                 return "nodata";
             }
@@ -789,37 +788,35 @@ namespace Nephlometer_OEM
         /// </summary>
         private void load_list()
         {
-            int num;
-            int num2;
-            int num3;
+            int i;
             if (this.current_fix_running_range == "high")
             {
                 this.listbox_list_high_count = this.listBox1.Items.Count;
-                num = 0;
-                while (num < this.listBox1.Items.Count)
+                i = 0;
+                while (i < this.listBox1.Items.Count)
                 {
-                    this.listbox_list_high[num] = this.listBox1.Items[num].ToString();
-                    num++;
+                    this.listbox_list_high[i] = this.listBox1.Items[i].ToString();
+                    i++;
                 }
             }
             if (this.current_fix_running_range == "mid")
             {
                 this.listbox_list_mid_count = this.listBox1.Items.Count;
-                num2 = 0;
-                while (num2 < this.listBox1.Items.Count)
+                i = 0;
+                while (i < this.listBox1.Items.Count)
                 {
-                    this.listbox_list_mid[num2] = this.listBox1.Items[num2].ToString();
-                    num2++;
+                    this.listbox_list_mid[i] = this.listBox1.Items[i].ToString();
+                    i++;
                 }
             }
             if (this.current_fix_running_range == "low")
             {
                 this.listbox_list_low_count = this.listBox1.Items.Count;
-                num3 = 0;
-                while (num3 < this.listBox1.Items.Count)
+                i = 0;
+                while (i < this.listBox1.Items.Count)
                 {
-                    this.listbox_list_low[num3] = this.listBox1.Items[num3].ToString();
-                    num3++;
+                    this.listbox_list_low[i] = this.listBox1.Items[i].ToString();
+                    i++;
                 }
             }
         }
@@ -830,37 +827,35 @@ namespace Nephlometer_OEM
         /// </summary>
         private void multi_point_fix(string range, int max_calpoint)
         {
-            int num;
-            int num2;
-            int num3;
+            int i;
             if (range != this.prvious_range)
             {
                 this.listBox1.Items.Clear();
                 if (range == "low")
                 {
-                    num = 0;
-                    while (num < this.listbox_list_low_count)
+                    i = 0;
+                    while (i < this.listbox_list_low_count)
                     {
-                        this.listBox1.Items.Add(this.listbox_list_low[num]);
-                        num++;
+                        this.listBox1.Items.Add(this.listbox_list_low[i]);
+                        i++;
                     }
                 }
                 if (range == "mid")
                 {
-                    num2 = 0;
-                    while (num2 < this.listbox_list_mid_count)
+                    i = 0;
+                    while (i < this.listbox_list_mid_count)
                     {
-                        this.listBox1.Items.Add(this.listbox_list_mid[num2]);
-                        num2++;
+                        this.listBox1.Items.Add(this.listbox_list_mid[i]);
+                        i++;
                     }
                 }
                 if (range == "high")
                 {
-                    num3 = 0;
-                    while (num3 < this.listbox_list_high_count)
+                    i = 0;
+                    while (i < this.listbox_list_high_count)
                     {
-                        this.listBox1.Items.Add(this.listbox_list_high[num3]);
-                        num3++;
+                        this.listBox1.Items.Add(this.listbox_list_high[i]);
+                        i++;
                     }
                 }
             }
@@ -924,20 +919,20 @@ namespace Nephlometer_OEM
         {
             // The range maximum is raised to at least 16, and it is added as a "max>max" point
             // (multiplier 1), so that the last segment ends at or above the maximum.
-            if (this.max_fix_callpoint < 0x10)
+            if (this.max_fix_callpoint < 16)
             {
-                this.max_fix_callpoint = 0x10;
+                this.max_fix_callpoint = 16;
             }
             this.addt0fixlist(this.max_fix_callpoint.ToString(), this.max_fix_callpoint.ToString());
             // Index 0 holds the origin point (0, 0) with multiplier 1, and the fix points follow
             // in list order. That order is ascending because fix_list_re_arrange sorts the list.
-            double[] numArray = new double[this.listBox1.Items.Count + 1];
-            numArray[numArray.Length - 1] = this.max_fix_callpoint;
-            double[] numArray2 = new double[this.listBox1.Items.Count + 1];
-            numArray2[numArray2.Length - 1] = this.max_fix_callpoint;
-            double[] numArray3 = new double[this.listBox1.Items.Count + 1];
-            double[] numArray4 = new double[this.listBox1.Items.Count + 1];
-            double[] numArray5 = new double[this.listBox1.Items.Count + 1];
+            double[] solution = new double[this.listBox1.Items.Count + 1];
+            solution[solution.Length - 1] = this.max_fix_callpoint;
+            double[] measured = new double[this.listBox1.Items.Count + 1];
+            measured[measured.Length - 1] = this.max_fix_callpoint;
+            double[] multiplier = new double[this.listBox1.Items.Count + 1];
+            double[] gradient = new double[this.listBox1.Items.Count + 1];
+            double[] intercept = new double[this.listBox1.Items.Count + 1];
             // The range names and the grids written below pair up as high→grid 10, mid→grid 8 and
             // low→grid 6.
             if (this.current_fix_running_range == "high")
@@ -958,60 +953,60 @@ namespace Nephlometer_OEM
                 this.setup_linear_table_hi_range();
                 int.Parse(this.textBox16.Text.Trim());
             }
-            numArray[0] = 0.0;
-            numArray2[0] = 0.0;
-            numArray3[0] = 1.0;
-            numArray5[0] = 0.0;
+            solution[0] = 0.0;
+            measured[0] = 0.0;
+            multiplier[0] = 1.0;
+            intercept[0] = 0.0;
             for (int i = 1; i < (this.listBox1.Items.Count + 1); i++)
             {
-                string[] strArray = this.listBox1.Items[i - 1].ToString().Trim().Split(new char[] { '>' });
-                numArray[i] = double.Parse(strArray[0].Trim());
-                numArray2[i] = double.Parse(strArray[1].Trim());
-                numArray3[i] = double.Parse(strArray[0].Trim()) / double.Parse(strArray[1].Trim());
+                string[] fields = this.listBox1.Items[i - 1].ToString().Trim().Split('>');
+                solution[i] = double.Parse(fields[0].Trim());
+                measured[i] = double.Parse(fields[1].Trim());
+                multiplier[i] = double.Parse(fields[0].Trim()) / double.Parse(fields[1].Trim());
                 // Worked example: from 0>0 (multiplier 1) to 10>8 (multiplier 1.25), m = 0.25/8 =
                 // 0.03125, and c = 1.25 − 8×0.03125 = 1.
-                numArray4[i] = (numArray3[i] - numArray3[i - 1]) / (numArray2[i] - numArray2[i - 1]);
-                numArray5[i] = numArray3[i] - (numArray2[i] * numArray4[i]);
+                gradient[i] = (multiplier[i] - multiplier[i - 1]) / (measured[i] - measured[i - 1]);
+                intercept[i] = multiplier[i] - (measured[i] * gradient[i]);
             }
-            string str2 = "";
-            for (int j = 0; j < numArray.Length; j++)
+            string fix_points_log = "";
+            for (int j = 0; j < solution.Length; j++)
             {
-                str2 = str2 + Environment.NewLine + "--(" + numArray2[j] + ")--" + j.ToString() + "=fixed_solution_value(" + numArray[j].ToString() + ")--fix_multipler(" + numArray3[j].ToString() + ")--fix_gradient(" + numArray4[j].ToString() + ")--fix_C(" + numArray5[j].ToString() + ")";
+                fix_points_log = fix_points_log + Environment.NewLine + "--(" + measured[j] + ")--" + j.ToString() + "=fixed_solution_value(" + solution[j].ToString() + ")--fix_multipler(" + multiplier[j].ToString() + ")--fix_gradient(" + gradient[j].ToString() + ")--fix_C(" + intercept[j].ToString() + ")";
             }
-            string str3 = "";
+            string table_log = "";
             for (int k = 0; k < this.comp_table_size; k++)
             {
-                double num6 = 0.0;
+                double x = 0.0;
                 if (this.current_fix_running_range == "high")
                 {
-                    num6 = double.Parse(this.dataGridView10.Rows[k].Cells[0].Value.ToString().Trim());
+                    x = double.Parse(this.dataGridView10.Rows[k].Cells[0].Value.ToString().Trim());
                 }
                 if (this.current_fix_running_range == "mid")
                 {
-                    num6 = double.Parse(this.dataGridView8.Rows[k].Cells[0].Value.ToString().Trim());
+                    x = double.Parse(this.dataGridView8.Rows[k].Cells[0].Value.ToString().Trim());
                 }
                 if (this.current_fix_running_range == "low")
                 {
-                    num6 = double.Parse(this.dataGridView6.Rows[k].Cells[0].Value.ToString().Trim());
+                    x = double.Parse(this.dataGridView6.Rows[k].Cells[0].Value.ToString().Trim());
                 }
-                double num7 = 0.0;
-                double num8 = 0.0;
-                for (int num9 = 1; num9 < numArray2.Length; num9++)
+                double m = 0.0;
+                double c = 0.0;
+                for (int p = 1; p < measured.Length; p++)
                 {
                     // The segment is chosen by the first point whose measured value is strictly
                     // above x. For an x at or beyond the last point, m and c stay 0, so the cell
                     // becomes 0.
-                    if (numArray2[num9] > num6)
+                    if (measured[p] > x)
                     {
-                        num7 = numArray4[num9];
-                        num8 = numArray5[num9];
+                        m = gradient[p];
+                        c = intercept[p];
                         break;
                     }
                 }
                 double z = 0.0;
                 // Continuing the example, x = 4 gives 0.03125×4 + 1 = 1.125, which is rounded to 3
                 // decimal places.
-                z = (num7 * num6) + num8;
+                z = (m * x) + c;
                 z = Math.Round(z, 3);
                 if (this.current_fix_running_range == "high")
                 {
@@ -1025,7 +1020,7 @@ namespace Nephlometer_OEM
                 {
                     this.dataGridView6.Rows[k].Cells[1].Value = z;
                 }
-                str3 = str3 + Environment.NewLine + "--cou" + k + "-x" + Math.Round(num6, 3) + "-m" + Math.Round(num7, 6) + "-c" + Math.Round(num8, 3) + "-y" + z;
+                table_log = table_log + Environment.NewLine + "--cou" + k + "-x" + Math.Round(x, 3) + "-m" + Math.Round(m, 6) + "-c" + Math.Round(c, 3) + "-y" + z;
             }
         }
 
@@ -1100,7 +1095,7 @@ namespace Nephlometer_OEM
         /// </summary>
         private void addt0fixlist(string solution_value, string measured)
         {
-            int num2;
+            int i;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-AU");
             try
             {
@@ -1113,17 +1108,17 @@ namespace Nephlometer_OEM
                 else if (this.max_fix_callpoint >= int.Parse(solution_value.Trim()))
                 {
                     bool replaced = false;
-                    num2 = 0;
-                    while (num2 < this.listBox1.Items.Count)
+                    i = 0;
+                    while (i < this.listBox1.Items.Count)
                     {
-                        if (this.listBox1.Items[num2].ToString().Trim().Split(new char[] { '>' })[0] == solution_value.Trim())
+                        if (this.listBox1.Items[i].ToString().Trim().Split('>')[0] == solution_value.Trim())
                         {
-                            this.listBox1.Items.RemoveAt(num2);
-                            this.listBox1.Items.Insert(num2, solution_value + ">" + measured);
+                            this.listBox1.Items.RemoveAt(i);
+                            this.listBox1.Items.Insert(i, solution_value + ">" + measured);
                             replaced = true;
                             break;
                         }
-                        num2++;
+                        i++;
                     }
                     if (!replaced)
                     {
@@ -1153,33 +1148,33 @@ namespace Nephlometer_OEM
         {
             // One extra slot is left at the end. The inner loop stops before it, and the final
             // reverse add skips it.
-            string[] strArray = new string[this.listBox1.Items.Count + 1];
+            string[] entries = new string[this.listBox1.Items.Count + 1];
             for (int i = 0; i <= (this.listBox1.Items.Count - 1); i++)
             {
-                strArray[i] = this.listBox1.Items[i].ToString().Trim();
+                entries[i] = this.listBox1.Items[i].ToString().Trim();
             }
             this.listBox1.Items.Clear();
-            int num2 = 0;
+            int largest = 0;
             int index = 0;
-            string[] strArray2 = new string[strArray.Length];
-            for (int j = 0; j < strArray.Length; j++)
+            string[] sorted = new string[entries.Length];
+            for (int j = 0; j < entries.Length; j++)
             {
-                num2 = 0;
-                for (int num5 = 0; num5 < (strArray.Length - 1); num5++)
+                largest = 0;
+                for (int k = 0; k < (entries.Length - 1); k++)
                 {
-                    string[] strArray3 = strArray[num5].Trim().Split(new char[] { '>' });
-                    if (num2 < int.Parse(strArray3[0].Trim()))
+                    string[] fields = entries[k].Trim().Split('>');
+                    if (largest < int.Parse(fields[0].Trim()))
                     {
-                        num2 = int.Parse(strArray3[0].Trim());
-                        index = num5;
+                        largest = int.Parse(fields[0].Trim());
+                        index = k;
                     }
                 }
-                strArray2[j] = strArray[index];
-                strArray[index] = "0>0";
+                sorted[j] = entries[index];
+                entries[index] = "0>0";
             }
-            for (int k = 2; k < (strArray2.Length + 1); k++)
+            for (int k = 2; k < (sorted.Length + 1); k++)
             {
-                this.listBox1.Items.Add(strArray2[strArray2.Length - k]);
+                this.listBox1.Items.Add(sorted[sorted.Length - k]);
             }
         }
 
@@ -1190,8 +1185,8 @@ namespace Nephlometer_OEM
                 // Selecting an item puts its solution value into comboBox43, so it can be
                 // re-entered with a new reading. A click on no item throws, and the exception is
                 // ignored.
-                string[] strArray = this.listBox1.Items[this.listBox1.SelectedIndex].ToString().Split(new char[] { '>' });
-                this.comboBox43.Text = strArray[0];
+                string[] fields = this.listBox1.Items[this.listBox1.SelectedIndex].ToString().Split('>');
+                this.comboBox43.Text = fields[0];
             }
             catch
             {
