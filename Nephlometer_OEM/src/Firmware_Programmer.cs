@@ -436,11 +436,11 @@ namespace Nephlometer_OEM
 
 
           }
-          catch(Exception f)
+          catch(Exception ex)
           {
             // Any error, including a null string from a missing XML attribute, shows a message box
             // and returns 0. A pagesize read as 0 then breaks later divisions.
-            MessageBox.Show(f.Message.ToString());
+            MessageBox.Show(ex.Message.ToString());
             return 0;
           }
         }
@@ -883,9 +883,9 @@ namespace Nephlometer_OEM
                 Application.DoEvents();
               }
             }
-            catch (InvalidCastException f)
+            catch (InvalidCastException ex)
             {
-              Print_TXT_Line("Error " + f.Message.ToString());
+              Print_TXT_Line("Error " + ex.Message.ToString());
             }
           }
         }
@@ -1016,7 +1016,7 @@ namespace Nephlometer_OEM
             { group_step2.Enabled = true; }
 
           }
-          catch (Exception f) { Print_TXT_Line(f.Message.ToString()); };
+          catch (Exception ex) { Print_TXT_Line(ex.Message.ToString()); };
         }
 
         private void button5_Click(object sender, EventArgs e)
@@ -1085,7 +1085,7 @@ namespace Nephlometer_OEM
           {
             Update_CPU_ROM(textBox2.Text);
           }
-          catch (Exception f) { Print_TXT_Line(f.ToString()); }
+          catch (Exception ex) { Print_TXT_Line(ex.ToString()); }
           button3.Enabled = true;
           group_step1.Enabled = true;
           group_step2.Enabled = true;
@@ -1112,7 +1112,7 @@ namespace Nephlometer_OEM
         {
           try
           { Connect_Device(); }
-          catch (Exception f) { Print_TXT_Line(f.ToString()); }
+          catch (Exception ex) { Print_TXT_Line(ex.ToString()); }
         }
 
         private void label4_Click(object sender, EventArgs e)
@@ -1151,9 +1151,9 @@ namespace Nephlometer_OEM
            
 
           }
-          catch (Exception f)
+          catch (Exception ex)
           {
-            Public_Class.OutPutWindow("application Error " + f.Message.ToString());
+            Public_Class.OutPutWindow("application Error " + ex.Message.ToString());
           }
           
         }

@@ -229,9 +229,9 @@ namespace Nephlometer_OEM
                 }
             }
            }
-           catch (Exception xx)
+           catch (Exception ex)
                 {
-                    Public_Class.OutPutWindow("application Error " + xx.Message.ToString());
+                    Public_Class.OutPutWindow("application Error " + ex.Message.ToString());
                     return;
                 }
         }
@@ -314,9 +314,9 @@ namespace Nephlometer_OEM
                             } //done house keeping
 
                         }
-                    catch (Exception xx)
+                    catch (Exception ex)
                         {
-                        Public_Class.OutPutWindow("application Error " + xx.Message.ToString());
+                        Public_Class.OutPutWindow("application Error " + ex.Message.ToString());
                         }
                 }//done House_keeping
         }
@@ -387,9 +387,9 @@ namespace Nephlometer_OEM
                 MessageBox.Show(addr);
                 System.Diagnostics.Process.Start(addr);
             }
-            catch (Exception xx)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error occurred close application and try again.  " + Environment.NewLine + xx.Message.ToString()); 
+                MessageBox.Show("Error occurred close application and try again.  " + Environment.NewLine + ex.Message.ToString()); 
             }
 
         }
@@ -402,9 +402,9 @@ namespace Nephlometer_OEM
                 MessageBox.Show(addr);
                 System.Diagnostics.Process.Start(addr);
             }
-            catch (Exception xx)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error occurred close application and try again.  " + Environment.NewLine + xx.Message.ToString()); 
+                MessageBox.Show("Error occurred close application and try again.  " + Environment.NewLine + ex.Message.ToString()); 
             }
         }
 
@@ -416,9 +416,9 @@ namespace Nephlometer_OEM
                 MessageBox.Show(addr);
                 System.Diagnostics.Process.Start(addr);
             }
-            catch (Exception xx)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error occurred close application and try again.  " + Environment.NewLine + xx.Message.ToString()); 
+                MessageBox.Show("Error occurred close application and try again.  " + Environment.NewLine + ex.Message.ToString()); 
             }
         }
 
@@ -430,9 +430,9 @@ namespace Nephlometer_OEM
                 MessageBox.Show(addr);
                 System.Diagnostics.Process.Start(addr);
             }
-            catch (Exception xx)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error occurred close application and try again.  " + Environment.NewLine + xx.Message.ToString()); 
+                MessageBox.Show("Error occurred close application and try again.  " + Environment.NewLine + ex.Message.ToString()); 
             }
         }
 
@@ -444,9 +444,9 @@ namespace Nephlometer_OEM
                 MessageBox.Show(addr);
                 System.Diagnostics.Process.Start(addr);
             }
-            catch (Exception xx)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error occurred close application and try again.  " + Environment.NewLine + xx.Message.ToString()); 
+                MessageBox.Show("Error occurred close application and try again.  " + Environment.NewLine + ex.Message.ToString()); 
             }
         }
     }//done class

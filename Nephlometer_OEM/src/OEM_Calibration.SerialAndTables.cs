@@ -396,9 +396,9 @@ namespace Nephlometer_OEM
              {
                  setup_linear_table_hi_range();
              }
-             catch(Exception exp)
+             catch(Exception ex)
              {
-                 Print_TXT_Line("Error - " + exp.Message.ToString());
+                 Print_TXT_Line("Error - " + ex.Message.ToString());
              }
          }
 
@@ -409,9 +409,9 @@ namespace Nephlometer_OEM
              {
                  setup_linear_table_mid_range();
              }
-             catch (Exception exp)
+             catch (Exception ex)
              {
-                 Print_TXT_Line("Error - " + exp.Message.ToString());
+                 Print_TXT_Line("Error - " + ex.Message.ToString());
              }
          }
 
@@ -422,9 +422,9 @@ namespace Nephlometer_OEM
              {
                  setup_linear_table_lo_range();
              }
-             catch (Exception exp)
+             catch (Exception ex)
              {
-                 Print_TXT_Line("Error - " + exp.Message.ToString());
+                 Print_TXT_Line("Error - " + ex.Message.ToString());
              }
          }
 
@@ -473,9 +473,9 @@ namespace Nephlometer_OEM
                  textBox18.Text = dat.Trim();
                  Print_TXT_Line(dat.Trim());
              }
-             catch (Exception f)
+             catch (Exception ex)
              {
-                 Print_TXT_Line("Error - " + f.Message);
+                 Print_TXT_Line("Error - " + ex.Message);
              }
              enable_or_disable_gui_for_buzzy(true);
          }

@@ -458,9 +458,9 @@ namespace Nephlometer_OEM
         private void button19_Click(object sender, EventArgs e)//save as configuration_file
         {
             try { Save_cal_data_to_file(); }
-            catch (Exception k)
+            catch (Exception ex)
             {
-                Print_TXT_Line("Error - " + k.Message.ToString());
+                Print_TXT_Line("Error - " + ex.Message.ToString());
             }
         }
 
@@ -478,9 +478,9 @@ namespace Nephlometer_OEM
                     button7.PerformClick();  //apply imported values pram to slandered
                 }
             }
-            catch (Exception k)
+            catch (Exception ex)
             {
-                Print_TXT_Line("Error - " + k.Message.ToString());
+                Print_TXT_Line("Error - " + ex.Message.ToString());
             }
             reset_btn_colour(false);
         }
@@ -854,9 +854,9 @@ namespace Nephlometer_OEM
                 Controll_ana_power();
                 Print_TXT_Line("Done setting up Analog power ");
             }
-            catch (Exception k)
+            catch (Exception ex)
             {
-                Print_TXT_Line("Error - " + k.Message.ToString());
+                Print_TXT_Line("Error - " + ex.Message.ToString());
             }
         }
 
@@ -897,7 +897,7 @@ namespace Nephlometer_OEM
                 trackBar7.Value = mind_scle;
                 radioButton2.Checked = true;
             }
-            catch (Exception t) { Print_TXT_Line("Error - " + t.Message.ToString()); }
+            catch (Exception ex) { Print_TXT_Line("Error - " + ex.Message.ToString()); }
             button9.BackColor = Color.LightPink;
         }
 
@@ -913,7 +913,7 @@ namespace Nephlometer_OEM
                 rge = max_scle - mind_scle;
                 label97.Text = "Total Range " + rge.ToString();
             }
-            catch (Exception h) { Print_TXT_Line("Error - " + h.Message.ToString()); }
+            catch (Exception ex) { Print_TXT_Line("Error - " + ex.Message.ToString()); }
         }
 
         private void radioButton2_CheckedChanged(object sender, EventArgs e)
@@ -924,7 +924,7 @@ namespace Nephlometer_OEM
                 Int32.TryParse(textBox2.Text.Trim(), out mind_scle);
                 trackBar7.Value = mind_scle;
             }
-            catch (Exception u) { Print_TXT_Line("Error - " + u.Message.ToString()); }
+            catch (Exception ex) { Print_TXT_Line("Error - " + ex.Message.ToString()); }
         }
 
         private void Auto_Calculate_Span()
@@ -965,19 +965,19 @@ namespace Nephlometer_OEM
         private void button30_Click(object sender, EventArgs e)
         {
             try { Auto_clac_High_range_values(); }
-            catch (Exception u) { Print_TXT_Line("Error - " + u.Message.ToString()); }
+            catch (Exception ex) { Print_TXT_Line("Error - " + ex.Message.ToString()); }
         }
 
         private void button31_Click(object sender, EventArgs e)
         {
             try { Auto_clac_mid_range_values(); }
-            catch (Exception u) { Print_TXT_Line("Error - " + u.Message.ToString()); }
+            catch (Exception ex) { Print_TXT_Line("Error - " + ex.Message.ToString()); }
         }
 
         private void button32_Click(object sender, EventArgs e)
         {
             try { Auto_clac_low_range_values(); }
-            catch (Exception u) { Print_TXT_Line("Error - " + u.Message.ToString()); }
+            catch (Exception ex) { Print_TXT_Line("Error - " + ex.Message.ToString()); }
         }
 
         private void textBox70_TextChanged(object sender, EventArgs e)

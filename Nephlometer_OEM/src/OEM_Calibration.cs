@@ -1092,9 +1092,9 @@ namespace Nephlometer_OEM
             {
                 add_to_running_graph(values[0], values[1], values[2], values[3], values[4], values[5], values[6]);
             }
-            catch (Exception k)
+            catch (Exception ex)
             {
-                Print_TXT_Line("Error - " + k.Message.ToString());
+                Print_TXT_Line("Error - " + ex.Message.ToString());
             }
         }
 

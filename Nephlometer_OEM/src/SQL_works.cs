@@ -106,11 +106,11 @@ public class SQL_works
                 myCMD.ExecuteNonQuery();
             }
         }
-        catch (Exception eeeee)
+        catch (Exception ex)
         {
             // Unlike the other methods, this one stores the exception message as the status
             // instead of "error".
-            command_stats = eeeee.Message.ToString();
+            command_stats = ex.Message.ToString();
         }
     }
 
