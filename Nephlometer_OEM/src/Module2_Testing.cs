@@ -100,11 +100,11 @@ namespace Nephlometer_OEM
                     Public_Class.comm_port.ReadExisting();
                     Public_Class.comm_port.DiscardInBuffer();
                     Application.DoEvents(); ;
-                    if ((byte)(Public_Class.comm_port.ReadByte()) == 97)
+                    if (Public_Class.comm_port.ReadByte() == 97)
                     {
                         Public_Class.one_wire_byte_tx(98);
                         Public_Class.Timer_delay(50);
-                        if ((byte)(Public_Class.comm_port.ReadByte()) == 99)
+                        if (Public_Class.comm_port.ReadByte() == 99)
                         {
                             break;
                         }
@@ -176,7 +176,7 @@ namespace Nephlometer_OEM
         {
             Public_Class.one_wire_byte_tx(1);
             Public_Class.Timer_delay(50);
-            if ((byte)(Public_Class.comm_port.ReadByte()) == 254)
+            if (Public_Class.comm_port.ReadByte() == (int)DEV_ACKs.ACK_st)
             {
                 if (Gain_input_Combo_Box.Text.Trim() == "1")
                 {
@@ -221,7 +221,7 @@ namespace Nephlometer_OEM
         {
             Public_Class.one_wire_byte_tx(3);
             Public_Class.Timer_delay(50);
-            if ((byte)(Public_Class.comm_port.ReadByte()) == 254)
+            if (Public_Class.comm_port.ReadByte() == (int)DEV_ACKs.ACK_st)
             {
                 if (checkBox1.Checked == true)
                 {
@@ -242,7 +242,7 @@ namespace Nephlometer_OEM
         {
             Public_Class.one_wire_byte_tx(4);
             Public_Class.Timer_delay(50);
-            if ((byte)(Public_Class.comm_port.ReadByte()) == 254)
+            if (Public_Class.comm_port.ReadByte() == (int)DEV_ACKs.ACK_st)
             {
                 byte[] temp_buffer = new byte[4];
                 // Track bar maximum is 65534, so the value always fits in two bytes.
@@ -263,7 +263,7 @@ namespace Nephlometer_OEM
         {
             Public_Class.one_wire_byte_tx(5);
             Public_Class.Timer_delay(50);
-            if ((byte)(Public_Class.comm_port.ReadByte()) == 254)
+            if (Public_Class.comm_port.ReadByte() == (int)DEV_ACKs.ACK_st)
             {
                 byte[] temp_buffer = new byte[4];
                 temp_buffer[0] = (byte)(trackBar5.Value >> 8);
@@ -283,7 +283,7 @@ namespace Nephlometer_OEM
         {
             Public_Class.one_wire_byte_tx(6);
             Public_Class.Timer_delay(50);
-            if ((byte)(Public_Class.comm_port.ReadByte()) == 254)
+            if (Public_Class.comm_port.ReadByte() == (int)DEV_ACKs.ACK_st)
             {
                 byte[] temp_buffer = new byte[4];
                 temp_buffer[0] = (byte)(trackBar6.Value >> 8);

@@ -138,7 +138,7 @@ namespace Nephlometer_OEM
             Public_Class.Timer_delay(50);
             // If the reply is anything other than 254, neither flag is sent and nothing is
             // printed, so the caller sees no change and no message.
-            if (Public_Class.comm_port.ReadByte() == 254)
+            if (Public_Class.comm_port.ReadByte() == (int)DEV_ACKs.ACK_st)
             {
                 int readback = 0;
 
@@ -307,7 +307,7 @@ namespace Nephlometer_OEM
         {
             Public_Class.one_wire_byte_tx(116);
             Public_Class.Timer_delay(50);
-            if (Public_Class.comm_port.ReadByte() == 254)
+            if (Public_Class.comm_port.ReadByte() == (int)DEV_ACKs.ACK_st)
             {
 
                 Public_Class.Timer_delay(100);

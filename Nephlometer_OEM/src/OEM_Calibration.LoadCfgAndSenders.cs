@@ -463,7 +463,7 @@ namespace Nephlometer_OEM
             // read timeout throws.
             Public_Class.one_wire_byte_tx(99);
             Public_Class.Timer_delay(50);
-            if ((Public_Class.comm_port.ReadByte()) == 254)
+            if (Public_Class.comm_port.ReadByte() == (int)DEV_ACKs.ACK_st)
             {
                 Public_Class.Timer_delay(100);
                 int temp1;
@@ -554,40 +554,40 @@ namespace Nephlometer_OEM
             Public_Class.one_wire_byte_tx(20);
             Public_Class.Timer_delay(50);
             reader = (Byte)Public_Class.comm_port.ReadByte();
-            if (reader == 254)
+            if (reader == (int)DEV_ACKs.ACK_st)
             {
                 // Unknown text sends no mode byte after the acknowledge.
                 if (this.comboBox6.Text.Trim() == "Standby")
                 {
-                    Public_Class.one_wire_byte_tx((byte)(1));
+                    Public_Class.one_wire_byte_tx(1);
                 }
                 if (this.comboBox6.Text.Trim() == "Reverse")
                 {
-                    Public_Class.one_wire_byte_tx((byte)(2));
+                    Public_Class.one_wire_byte_tx(2);
                 }
                 if (this.comboBox6.Text.Trim() == "Forward")
                 {
-                    Public_Class.one_wire_byte_tx((byte)(3));
+                    Public_Class.one_wire_byte_tx(3);
                 }
                 if (this.comboBox6.Text.Trim() == "Brake")
                 {
-                    Public_Class.one_wire_byte_tx((byte)(4));
+                    Public_Class.one_wire_byte_tx(4);
                 }
                 if (this.comboBox6.Text.Trim() == "Single_direction_Wipe")
                 {
-                    Public_Class.one_wire_byte_tx((byte)(5));
+                    Public_Class.one_wire_byte_tx(5);
                 }
                 if (this.comboBox6.Text.Trim() == "Return_Wipe#1")
                 {
-                    Public_Class.one_wire_byte_tx((byte)(6));
+                    Public_Class.one_wire_byte_tx(6);
                 }
                 if (this.comboBox6.Text.Trim() == "Return_Wipe#2")
                 {
-                    Public_Class.one_wire_byte_tx((byte)(7));
+                    Public_Class.one_wire_byte_tx(7);
                 }
                 if (this.comboBox6.Text.Trim() == "Scrub_wipe")
                 {
-                    Public_Class.one_wire_byte_tx((byte)(8));
+                    Public_Class.one_wire_byte_tx(8);
                 }
 
                 // The wait runs only once the wipe command has been acknowledged and sent.
@@ -624,33 +624,33 @@ namespace Nephlometer_OEM
             // first), then the auto-wipe option.
             Public_Class.one_wire_byte_tx(21);
             Public_Class.Timer_delay(50);
-            if ((Public_Class.comm_port.ReadByte()) == 254)
+            if (Public_Class.comm_port.ReadByte() == (int)DEV_ACKs.ACK_st)
             {
                 // Unknown text sends no mode byte, which shifts every later byte by one position.
                 if (this.comboBox13.Text.Trim() == "Single_direction_Wipe")
                 {
-                    Public_Class.one_wire_byte_tx((byte)(0));
+                    Public_Class.one_wire_byte_tx(0);
                 }
                 if (this.comboBox13.Text.Trim() == "Return_Wipe#1")
                 {
-                    Public_Class.one_wire_byte_tx((byte)(1));
+                    Public_Class.one_wire_byte_tx(1);
                 }
                 if (this.comboBox13.Text.Trim() == "Return_Wipe#2")
                 {
-                    Public_Class.one_wire_byte_tx((byte)(2));
+                    Public_Class.one_wire_byte_tx(2);
                 }
                 if (this.comboBox13.Text.Trim() == "Scrub_wipe")
                 {
-                    Public_Class.one_wire_byte_tx((byte)(3));
+                    Public_Class.one_wire_byte_tx(3);
                 }
 
                 if (this.checkBox31.Checked == true)
                 {
-                    Public_Class.one_wire_byte_tx((byte)(1));
+                    Public_Class.one_wire_byte_tx(1);
                 }
                 if (this.checkBox31.Checked == false)
                 {
-                    Public_Class.one_wire_byte_tx((byte)(0));
+                    Public_Class.one_wire_byte_tx(0);
                 }
 
                 int.TryParse(this.textBox17.Text.Trim(), out temp);

@@ -91,7 +91,7 @@ namespace Nephlometer_OEM
                     // Byte 119 requests a status line. After the 200 ms wait, one line is read,
                     // and ReadExisting then discards any leftover bytes so the next poll starts
                     // clean.
-                    Public_Class.one_wire_byte_tx((Byte)(119));
+                    Public_Class.one_wire_byte_tx(119);
                     Public_Class.Timer_delay(200); ;
                     string rx_back = Public_Class.comm_port.ReadLine();
                     Public_Class.comm_port.ReadExisting();

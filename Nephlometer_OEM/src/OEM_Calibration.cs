@@ -1067,7 +1067,7 @@ namespace Nephlometer_OEM
             float[] values = new float[7];
             try
             {
-                Public_Class.one_wire_byte_tx((Byte)(118));
+                Public_Class.one_wire_byte_tx(118);
                 Public_Class.Timer_delay(200);
                 string rx_back = Public_Class.comm_port.ReadLine();
                 Public_Class.comm_port.ReadExisting();
