@@ -237,8 +237,7 @@ namespace Nephlometer_OEM
           }
 
 
-          byte Hex_file_as_multi_inpit = (byte)four_chr_HEX_string_to_int("0x" + inpit_byte);
-          Hex_file_as_multi[current_page_num, current_page_adress] = Hex_file_as_multi_inpit;
+          Hex_file_as_multi[current_page_num, current_page_adress] = (byte)four_chr_HEX_string_to_int("0x" + inpit_byte);
           if (current_page_num > hex_file_total_Page_use) { hex_file_total_Page_use = current_page_num; }
          
           current_page_adress = current_page_adress + 1;
@@ -335,15 +334,9 @@ namespace Nephlometer_OEM
         public static char ByteToHexchr(byte byt)
         {
 
-          byte inpit = byt;
-          byte temp = (byte)(inpit >> 4);
-
-          byte temp2 = (byte)((inpit << 4));
+          byte temp2 = (byte)((byt << 4));
           temp2 = (byte)(temp2 >> 4);
 
-
-          char tep10 = hex[temp];
-          char tep12 = hex[temp2];
 
           return hex[temp2];
         }
@@ -709,7 +702,6 @@ namespace Nephlometer_OEM
           Stopwatch stopWatch2 = new Stopwatch();
           stopWatch2.Start();
 
-          int max_pages = APP_SECTION_mem_size / APP_SECTION_mem_pagesize;
           // The page index goes out as a single byte, so an image past page 255 is not sent.
           if (hex_file_total_Page_use > 255) { throw new InvalidDataException("The boot loader takes at most 256 pages"); }
           current_programing_page = 0;
@@ -741,12 +733,9 @@ namespace Nephlometer_OEM
               Public_Class.comm_port.ReadExisting();
 
               //update page
-              byte[] one_byt = new byte[1];
-              byte[] one_page = new byte[APP_SECTION_mem_pagesize];
               for (int j = 0; j < APP_SECTION_mem_pagesize; j++)
               {
-                one_byt[0] = Hex_file_as_multi[r, j];
-                Public_Class.one_wire_byte_tx_fast(one_byt[0]);
+                Public_Class.one_wire_byte_tx_fast(Hex_file_as_multi[r, j]);
                 // Checked after each byte is sent; a stop leaves the current page partly sent.
                 if (programming_interrupt == true)
                 {

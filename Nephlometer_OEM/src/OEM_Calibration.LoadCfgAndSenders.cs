@@ -47,7 +47,6 @@ namespace Nephlometer_OEM
             Populate_Data_grid_Defaults();
 
             int temp;
-            string capture_info = "";
             // The summary box only appears for a file the user picked. A defaults load runs with
             // no pop-up.
             if (load_defaults ==false)
@@ -294,8 +293,7 @@ namespace Nephlometer_OEM
             this.comboBox25.Text = Get_Properties_from_cfg(inputfilename, "Linearization_HI").Trim();
             this.textBox14.Text = Get_Properties_from_cfg(inputfilename, "Linearization_HI_Step").Trim();
 
-            capture_info = Get_Properties_from_cfg(inputfilename, "Wiping_mode");
-            this.comboBox13.Text = capture_info;
+            this.comboBox13.Text = Get_Properties_from_cfg(inputfilename, "Wiping_mode");
             if (Get_Properties_from_cfg(inputfilename, "Wipe_On_PowerUp") == "True")
             {
                 this.checkBox31.Checked = true;
@@ -436,7 +434,7 @@ namespace Nephlometer_OEM
         {
             StreamReader MyFile;
             string MyString;
-            string[] chop_data= new string[8]; ;
+            string[] chop_data;
 
 
             // The file is reopened on every call, and the reader is closed on both exits. An

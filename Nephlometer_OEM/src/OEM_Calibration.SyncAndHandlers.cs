@@ -185,17 +185,12 @@ namespace Nephlometer_OEM
             using (StreamReader str_reader = new StreamReader(Public_Class.Current_working_dir + "\\Devices\\" + Public_Class.Current_SET_device + ".txt"))
             {
                 string inputline;
-                int line_input = 0;
                 while ((inputline = str_reader.ReadLine()) != null)
                 {
                     string[] values = inputline.Split('=');
                     if (values[0].Trim() == parameter)
                     {
                         return values[1];
-                    }
-                    else
-                    {
-                        line_input++;
                     }
                 }
             }
@@ -1100,7 +1095,7 @@ namespace Nephlometer_OEM
         {
             try
             {
-              double test= Convert.ToDouble(textBox4.Text);
+              Convert.ToDouble(textBox4.Text);
             }
             catch (Exception) { Print_TXT_Line("Number or fractional only 0 to 4096"); }
             alart_calibration_GUI_sync(false);
@@ -1110,7 +1105,7 @@ namespace Nephlometer_OEM
         {
             try
             {
-                double test = Convert.ToDouble(textBox8.Text);
+                Convert.ToDouble(textBox8.Text);
             }
             catch (Exception) { Print_TXT_Line("Number or fractional only 0 to 4096"); }
             alart_calibration_GUI_sync(false);
@@ -1120,7 +1115,7 @@ namespace Nephlometer_OEM
         {
             try
             {
-                double test = Convert.ToDouble(textBox66.Text);
+                Convert.ToDouble(textBox66.Text);
             }
             catch (Exception) { Print_TXT_Line("Number or fractional only 0 to 4096"); }
             alart_calibration_GUI_sync(false);

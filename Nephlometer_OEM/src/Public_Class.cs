@@ -367,8 +367,6 @@ namespace Nephlometer_OEM
                 using (StreamReader readerlist = new StreamReader(Current_working_dir + "\\" + "Devices" + "\\" + Current_SET_device + ".txt" ))
                 {
                     string currline;
-
-                    int lineIdx = 0;
                     while ((currline = readerlist.ReadLine()) != null)
                     {
                         string[] currentTokens = currline.Split('=');
@@ -378,7 +376,6 @@ namespace Nephlometer_OEM
                         {
                             return currentTokens[1].Trim();
                         }
-                        lineIdx++;
                     }
                 }
             }
