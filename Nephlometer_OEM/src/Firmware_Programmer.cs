@@ -255,17 +255,17 @@ namespace Nephlometer_OEM
             return string.Empty;
           }
 
-          char[] chars2 = new char[array.Length << 1];
+          char[] chars = new char[array.Length << 1];
 
           for (int i = 0; i < array.Length; i++)
           {
             byte value = array[i];
 
-            chars2[i << 1] = hex[value >> 4];
-            chars2[(i << 1) | 1] = hex[value & 0xF];
+            chars[i << 1] = hex[value >> 4];
+            chars[(i << 1) | 1] = hex[value & 0xF];
           }
 
-          return new string(chars2);
+          return new string(chars);
         }
 
         
@@ -350,7 +350,7 @@ namespace Nephlometer_OEM
           try
           {
 
-            int returm_str=0;
+            int result=0;
             if (hex_byte.IndexOf("0x") >= 0)
             {
               hex_byte = hex_byte.Substring(2, hex_byte.Length - 2).Trim();
@@ -359,8 +359,8 @@ namespace Nephlometer_OEM
             {
               
                 // "512" gives 512; a non-numeric string throws FormatException, handled below.
-                returm_str = System.Convert.ToInt32(hex_byte);
-                return returm_str;
+                result = System.Convert.ToInt32(hex_byte);
+                return result;
               
             }
 
@@ -379,7 +379,7 @@ namespace Nephlometer_OEM
               int four_adjust = one_str_to_hex(hex_byte.Substring(4, 1));
               four_adjust = four_adjust * 1;
 
-              returm_str = with_adjust + one_adjust + two_adjust + three_adjust + four_adjust;
+              result = with_adjust + one_adjust + two_adjust + three_adjust + four_adjust;
 
             }
 
@@ -396,7 +396,7 @@ namespace Nephlometer_OEM
 
               int three_adjust = one_str_to_hex(hex_byte.Substring(3, 1));
               three_adjust = three_adjust * 1;
-              returm_str = with_adjust + one_adjust + two_adjust + three_adjust;
+              result = with_adjust + one_adjust + two_adjust + three_adjust;
             }
 
             if (hex_byte.Length == 3)
@@ -407,7 +407,7 @@ namespace Nephlometer_OEM
 
               int two_adjust = one_str_to_hex(hex_byte.Substring(2, 1));
               two_adjust = two_adjust * 1;
-              returm_str = with_adjust + one_adjust + two_adjust;
+              result = with_adjust + one_adjust + two_adjust;
             }
 
             if (hex_byte.Length == 2)
@@ -415,17 +415,17 @@ namespace Nephlometer_OEM
               int with_adjust = one_str_to_hex(hex_byte.Substring(0, 1)) * 16;
               int one_adjust = one_str_to_hex(hex_byte.Substring(1, 1));
               one_adjust = one_adjust * 1;
-              returm_str = with_adjust + one_adjust;
+              result = with_adjust + one_adjust;
             }
 
             if (hex_byte.Length == 1)
             {
               int with_adjust = one_str_to_hex(hex_byte.Substring(0, 1));
 
-              returm_str = with_adjust;
+              result = with_adjust;
             }
 
-            return returm_str;
+            return result;
 
 
           }

@@ -270,9 +270,9 @@ namespace Nephlometer_OEM
 
         private void toolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            OverRoll_System Out_Put_StageForm = new OverRoll_System();
-            Out_Put_StageForm.MdiParent = this;
-            Out_Put_StageForm.Show();
+            OverRoll_System OverRoll_SystemForm = new OverRoll_System();
+            OverRoll_SystemForm.MdiParent = this;
+            OverRoll_SystemForm.Show();
         }
 
         /// <summary>
@@ -348,9 +348,9 @@ namespace Nephlometer_OEM
         {
             try
             {
-                OEM_Calibration_Pressure obj = new OEM_Calibration_Pressure();
-                obj.MdiParent = this;
-                obj.Show();
+                OEM_Calibration_Pressure OEM_Calibration_PressureForm = new OEM_Calibration_Pressure();
+                OEM_Calibration_PressureForm.MdiParent = this;
+                OEM_Calibration_PressureForm.Show();
             }
             catch
             {

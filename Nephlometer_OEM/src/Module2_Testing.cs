@@ -13,7 +13,7 @@ namespace Nephlometer_OEM
     /// </summary>
     public class Module2_Testing : Form
     {
-        int row = 0, avg = 0;
+        int raw = 0, avg = 0;
         bool Read_on_off;
         public Module2_Testing()
         {
@@ -131,13 +131,13 @@ namespace Nephlometer_OEM
         }
         public void set_Settings()					//Set_Setting
         {
-            bool f = false;
+            bool was_reading = false;
             // Polling is paused while settings are sent, so a timer read cannot interleave its
             // bytes with a settings exchange on the same port.
             if (Read_on_off)
             {
                 Read_on_off = false;
-                f = true;
+                was_reading = true;
                 Read_timer.Enabled = false;
             }
 
@@ -160,10 +160,10 @@ namespace Nephlometer_OEM
             Print_TXT_Line("Set_Sample_hold_Pulse_with done");
             Print_TXT_Line("settings applied " + DateTime.Now.ToLongTimeString());
             // Polling resumes only if it was running when the settings started.
-            if (f)
+            if (was_reading)
             {
                 Read_on_off = true;
-                f = false;
+                was_reading = false;
                 Read_timer.Enabled = true;
             }
         }
@@ -311,12 +311,12 @@ namespace Nephlometer_OEM
             string temp = Public_Class.comm_port.ReadExisting();
             if (temp != "")
             {
-                // If parsing fails, TryParse sets row to 0, and 0 is then plotted.
-                Int32.TryParse(temp, out row);
+                // If parsing fails, TryParse sets raw to 0, and 0 is then plotted.
+                Int32.TryParse(temp, out raw);
                 // Values above 4096 are not shown on the label but are still passed to the graph.
-                if (row <= 4096)
+                if (raw <= 4096)
                 {
-                    label13.Text = "Row " + row.ToString();
+                    label13.Text = "Row " + raw.ToString();
                     Public_Class.Timer_delay(100);
                 }
             }
@@ -334,7 +334,7 @@ namespace Nephlometer_OEM
                     }
                 }
             }
-            add_to_running_graph(row, avg);
+            add_to_running_graph(raw, avg);
 
         }
 
@@ -361,15 +361,15 @@ namespace Nephlometer_OEM
 
             }
             catch (Exception) { }
-            Series data_string1 = new Series();
-            data_string1.ChartType = SeriesChartType.Line;
-            data_string1.Name = "ROW";
-            data_string1.BorderWidth = 3;
+            Series raw_series = new Series();
+            raw_series.ChartType = SeriesChartType.Line;
+            raw_series.Name = "ROW";
+            raw_series.BorderWidth = 3;
 
-            Series data_string1_1 = new Series();
-            data_string1_1.ChartType = SeriesChartType.Line;
-            data_string1_1.Name = "AVG";
-            data_string1_1.BorderWidth = 3;
+            Series avg_series = new Series();
+            avg_series.ChartType = SeriesChartType.Line;
+            avg_series.Name = "AVG";
+            avg_series.BorderWidth = 3;
 
             // Shift the window left by one and plot indices 0..98; the newest sample is written to
             // index 99 after the loop, so it appears on the next call.
@@ -378,16 +378,16 @@ namespace Nephlometer_OEM
                 graph_data1[i] = graph_data1[i + 1];
                 graph_data2[i] = graph_data2[i + 1];
 
-                data_string1.Points.AddXY(i, graph_data1[i]);
-                data_string1_1.Points.AddXY(i, graph_data2[i]);
+                raw_series.Points.AddXY(i, graph_data1[i]);
+                avg_series.Points.AddXY(i, graph_data2[i]);
 
 
             }
             graph_data1[99] = y_val_1;
             graph_data2[99] = y_val_2;
 
-            chart1.Series.Add(data_string1);
-            chart1.Series.Add(data_string1_1);
+            chart1.Series.Add(raw_series);
+            chart1.Series.Add(avg_series);
         }//add data to running graph
 
         private void button1_Click(object sender, EventArgs e)			// Connect Button

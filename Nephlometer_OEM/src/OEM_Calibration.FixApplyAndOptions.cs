@@ -140,19 +140,19 @@ namespace Nephlometer_OEM
             // printed, so the caller sees no change and no message.
             if (Public_Class.comm_port.ReadByte() == (int)DEV_ACKs.ACK_st)
             {
-                int readback = 0;
+                int flag = 0;
 
                 // Extra 100 ms pause after the acknowledge, before the first data byte is sent.
                 Public_Class.Timer_delay(100);
                 if (lenear_enable_or_disable)
                 {
-                    readback = 1;
+                    flag = 1;
                 }
                 else
                 {
-                    readback = 0;
+                    flag = 0;
                 }
-                Public_Class.one_wire_byte_tx((byte)readback);
+                Public_Class.one_wire_byte_tx((byte)flag);
                 Public_Class.Timer_delay(50);
 
 
@@ -171,15 +171,15 @@ namespace Nephlometer_OEM
 
                 if (tempature_enable_or_disable)
                 {
-                    readback = 1; // enable temp comp
+                    flag = 1; // enable temp comp
                 }
                 else
                 {
-                    readback = 0;
+                    flag = 0;
                 }
                 // Second data byte, temperature compensation. It must follow the linear byte,
                 // because the sensor takes the two bytes in this order.
-                Public_Class.one_wire_byte_tx((byte)readback);
+                Public_Class.one_wire_byte_tx((byte)flag);
                 Public_Class.Timer_delay(50);
 
                 if (tempature_enable_or_disable)

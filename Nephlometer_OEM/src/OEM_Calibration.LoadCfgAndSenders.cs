@@ -333,11 +333,11 @@ namespace Nephlometer_OEM
             listbox_list_low_count = temp;
             for (int x = 0; x < temp; x++)
             {
-                string macka = Get_Properties_from_cfg(inputfilename, "Input_Stage_Linearization_Comp_HI_RANGE_Table_fix_values_" + x.ToString());
-                macka= macka.Trim();
+                string fix_value = Get_Properties_from_cfg(inputfilename, "Input_Stage_Linearization_Comp_HI_RANGE_Table_fix_values_" + x.ToString());
+                fix_value= fix_value.Trim();
                 // The HI_RANGE fix values are stored in listbox_list_low. The MID and LOW blocks
                 // below follow the same cross-naming into listbox_list_mid and listbox_list_high.
-                listbox_list_low[x] = macka;
+                listbox_list_low[x] = fix_value;
             }
 
 
@@ -368,9 +368,9 @@ namespace Nephlometer_OEM
             listbox_list_mid_count = temp;
             for (int x = 0; x < temp; x++)
             {
-                string macka = Get_Properties_from_cfg(inputfilename, "Input_Stage_Linearization_Comp_MID_RANGE_Table_fix_values_" + x.ToString());
-                macka=macka.Trim();
-                listbox_list_mid[x] = macka; 
+                string fix_value = Get_Properties_from_cfg(inputfilename, "Input_Stage_Linearization_Comp_MID_RANGE_Table_fix_values_" + x.ToString());
+                fix_value=fix_value.Trim();
+                listbox_list_mid[x] = fix_value; 
             }
 
 
@@ -402,9 +402,9 @@ namespace Nephlometer_OEM
             listbox_list_high_count = temp;
             for (int x = 0; x < temp; x++)
             {
-                string macka = Get_Properties_from_cfg(inputfilename, "Input_Stage_Linearization_Comp_LOW_RANGE_Table_fix_values_" + x.ToString());
-                macka= macka.Trim();
-                listbox_list_high[x] = macka; 
+                string fix_value = Get_Properties_from_cfg(inputfilename, "Input_Stage_Linearization_Comp_LOW_RANGE_Table_fix_values_" + x.ToString());
+                fix_value= fix_value.Trim();
+                listbox_list_high[x] = fix_value; 
             }
 
 

@@ -462,13 +462,13 @@ namespace Nephlometer_OEM
 
                  Public_Class.Timer_delay(100);
                  string dat = Public_Class.comm_port.ReadExisting();
-                 string[] aa = dat.Split(','); 
-                 dat = aa[0];
-                 dat = dat +Environment.NewLine+ "Wiping Attempts Total = "  + aa[1];
-                 dat = dat +Environment.NewLine+ "Successful Wipes Total = " + aa[2];
-                 dat = dat +Environment.NewLine+ "Number Of Powerups = "     + aa[3];
-                 dat = dat +Environment.NewLine+ "Insufficient Power Levels = " + aa[4];
-                 dat = dat + Environment.NewLine + "Temperature Max Recorded = " + aa[5];
+                 string[] fields = dat.Split(','); 
+                 dat = fields[0];
+                 dat = dat +Environment.NewLine+ "Wiping Attempts Total = "  + fields[1];
+                 dat = dat +Environment.NewLine+ "Successful Wipes Total = " + fields[2];
+                 dat = dat +Environment.NewLine+ "Number Of Powerups = "     + fields[3];
+                 dat = dat +Environment.NewLine+ "Insufficient Power Levels = " + fields[4];
+                 dat = dat + Environment.NewLine + "Temperature Max Recorded = " + fields[5];
 
                  textBox18.Text = dat.Trim();
                  Print_TXT_Line(dat.Trim());

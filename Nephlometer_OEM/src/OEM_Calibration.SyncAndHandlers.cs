@@ -440,10 +440,10 @@ namespace Nephlometer_OEM
            
             try
             {
-                double werd,output_m_dv;
-                double.TryParse(textBox9.Text.Trim(), out werd);
+                double volts,output_m_dv;
+                double.TryParse(textBox9.Text.Trim(), out volts);
                 // Volts are shown as millivolts: dividing by 0.001 turns 1.5 V into 1500.
-                output_m_dv=werd/0.001;
+                output_m_dv=volts/0.001;
                 textBox10.Text = output_m_dv.ToString();
             }
             catch { Print_TXT_Line("Error - enter numbers only"); }

@@ -32,7 +32,7 @@ public class SQL_works
     /// </summary>
     public static string SqlReturn(string sql, int number_of_return_items)
     {
-        string myusername = "";
+        string result = "";
         command_stats = "Done";
         try
         {
@@ -43,13 +43,13 @@ public class SQL_works
                 SqlDataReader myreader = cmdSQL.ExecuteReader();
                 while (myreader.Read())
                 {
-                    myusername = myusername + System.Environment.NewLine;
+                    result = result + System.Environment.NewLine;
 
                     for (int i = 0; i < number_of_return_items; i++)
                     {
-                        myusername = myusername + myreader[i].ToString() + ",";
+                        result = result + myreader[i].ToString() + ",";
                     }
-                    myusername = myusername.Substring(0, myusername.Length - 1);
+                    result = result.Substring(0, result.Length - 1);
 
                 }
                 cns.Close();
@@ -59,11 +59,11 @@ public class SQL_works
         {
             // On any failure the text result is replaced by "error", so earlier rows are
             // discarded.
-            myusername = "error";
+            result = "error";
             command_stats = "error";
         }
 
-        return myusername;
+        return result;
     }
 
     /// <summary>
