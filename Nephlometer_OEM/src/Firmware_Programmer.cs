@@ -953,10 +953,8 @@ namespace Nephlometer_OEM
         /// </summary>
         public void Jump_to_mem(string hex_adress_as_string)
         {
-          int temp1 = int.Parse(hex_adress_as_string.Substring(0, 2));
-          int temp2 = int.Parse(hex_adress_as_string.Substring(2, 2));
-          byte add_hight = (byte)temp1;
-          byte add_low = (byte)temp2;
+          byte add_hight = (byte)int.Parse(hex_adress_as_string.Substring(0, 2));
+          byte add_low = (byte)int.Parse(hex_adress_as_string.Substring(2, 2));
 
           Public_Class.one_wire_byte_tx_2mhz(101);
 
