@@ -334,11 +334,11 @@ namespace Nephlometer_OEM
         public static char ByteToHexchr(byte byt)
         {
 
-          byte temp2 = (byte)((byt << 4));
-          temp2 = (byte)(temp2 >> 4);
+          byte low_nibble = (byte)((byt << 4));
+          low_nibble = (byte)(low_nibble >> 4);
 
 
-          return hex[temp2];
+          return hex[low_nibble];
         }
         /// <summary>
         /// Strings containing "0x" are read as 1 to 5 hex digits after the first two characters;
@@ -661,10 +661,10 @@ namespace Nephlometer_OEM
           load_devices_inprocess = true;
           foreach (string f in Directory.GetFiles(xml_files_folder))
           {
-            string[] filetype = f.Split('\\', '/');
+            string[] path_parts = f.Split('\\', '/');
             // The list shows each file name up to its first dot.
-            string[] print_data = filetype[filetype.Length - 1].Split('.');
-            comboBox1.Items.Add(print_data[0]);
+            string[] name_parts = path_parts[path_parts.Length - 1].Split('.');
+            comboBox1.Items.Add(name_parts[0]);
           }
           comboBox1.Text = "Set Devise CPU";
           load_devices_inprocess = false;
@@ -910,9 +910,9 @@ namespace Nephlometer_OEM
 
           Application.DoEvents();
 
-          char[] byt355 = user_signature.ToCharArray();
+          char[] signature_chars = user_signature.ToCharArray();
           // Lengths above 255 wrap in this byte cast.
-          byte length = (byte)byt355.Length;
+          byte length = (byte)signature_chars.Length;
           Print_TXT_Line("signature length = " + length);
           Public_Class.one_wire_byte_tx_2mhz(length);
           Public_Class.Timer_delay(10);
@@ -924,8 +924,8 @@ namespace Nephlometer_OEM
             if (f <= string_end_adress)
             {
               // Convert.ToByte throws OverflowException for characters above 255.
-              length = System.Convert.ToByte(byt355[f]);
-              Print_TXT(" " + byt355[f]);
+              length = System.Convert.ToByte(signature_chars[f]);
+              Print_TXT(" " + signature_chars[f]);
               Public_Class.one_wire_byte_tx_2mhz(length);
 
               Public_Class.Timer_delay(10);
@@ -1016,9 +1016,9 @@ namespace Nephlometer_OEM
           comboBox1.Items.Clear();
           foreach (string f in Directory.GetFiles(xml_files_folder))
           {
-            string[] filetype = f.Split('\\', '/');
-            string[] print_data = filetype[filetype.Length - 1].Split('.');
-            comboBox1.Items.Add(print_data[0]);
+            string[] path_parts = f.Split('\\', '/');
+            string[] name_parts = path_parts[path_parts.Length - 1].Split('.');
+            comboBox1.Items.Add(name_parts[0]);
           }
           // Needs at least one file in the folder; the first one listed is selected.
           comboBox1.Text = comboBox1.Items[0].ToString();
